@@ -5,37 +5,12 @@ using System.Windows.Forms;
 
 namespace Start_Shell_2011 {
     public partial class frmMain :DevComponents.DotNetBar.Office2007Form {
-        private DevComponents.DotNetBar.ComboBoxItem cbiSearch;
-        private DevComponents.DotNetBar.ButtonItem biBack;
-        private DevComponents.DotNetBar.ButtonItem biForward;
-        private DevComponents.DotNetBar.TabControl tcMain;
-        private DevComponents.DotNetBar.TabItem tiMainPage;
-        private DevComponents.DotNetBar.Controls.ListViewEx lvwBrowse;
-        private DevComponents.DotNetBar.TabItem tiMy;
-        private DevComponents.DotNetBar.TabItem tiStandart;
-        private DevComponents.DotNetBar.TabItem tiSystem;
-        private DevComponents.DotNetBar.TabItem tiOffice;
-        private System.Windows.Forms.ImageList iml48;
-        private DevComponents.DotNetBar.ButtonItem biActivate;
-        private DevComponents.DotNetBar.TabItem tiGame;
-        private DevComponents.DotNetBar.TabItem tiFolders;
-        private DevComponents.DotNetBar.TabItem tiFiles;
-        private lview[] vw;
-        private bool AllowWriteHist;
         public bool needupdate = true;
         private string backupdir = "";
         private string cursrc = "files";
         bool ecanc = true;
         bool tod = true;
         EventQueue queue = new EventQueue(20);
-        public static string pass1;
-        public static string pass2;
-        public static string pass3;
-        public static bool set1;
-        public static bool set2;
-        public static bool set3;
-        public static bool acc;
-        public static bool all;
 
         //НАСТРОЙКИ БЕЗОПАСНОСТИ - ПАРОЛЬ
         bool querypass(string ps, bool st, string txt)
@@ -106,7 +81,7 @@ namespace Start_Shell_2011 {
            }
            catch (Exception ex)
            {
-               ExtRes.MessageBoxExt.Show(ex.Message, "Ошибка !", MessageBoxButtons.OK, MessageBoxIcon.Error);
+               MessageBoxExt.Show(ex.Message, "Ошибка !", MessageBoxButtons.OK, MessageBoxIcon.Error);
            }
            finally
            {
@@ -116,7 +91,7 @@ namespace Start_Shell_2011 {
                }
                catch (Exception ex)
                {
-                   ExtRes.MessageBoxExt.Show(ex.Message, "Ошибка !", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                   MessageBoxExt.Show(ex.Message, "Ошибка !", MessageBoxButtons.OK, MessageBoxIcon.Error);
                }
                Cursor = Cursors.Default;
            }

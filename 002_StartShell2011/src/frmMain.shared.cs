@@ -12,7 +12,6 @@ using System.Xml.XPath;
 using Microsoft.Win32;
 
 using DevComponents.DotNetBar;
-using Start_Shell_2011.Properties;
 
 namespace Start_Shell_2011
 {
