@@ -259,7 +259,7 @@ namespace Start_Shell_2011
             string filename = Application.ExecutablePath;
             int z = 0;
             for (int i = filename.Length - 1; i >= 0; i--)
-                if (filename[i] == '\\') {
+                if (filename[i] == '\\' || filename[i] == '/') {
                     z = i;
                     break;
                 }
@@ -267,25 +267,25 @@ namespace Start_Shell_2011
             Environment.CurrentDirectory = filename.Substring(0, z);
             curdir = filename.Substring(0, z);
 
-            //Загрузка настроек
-            ConfigLoader.LoadSettings(ref config,@"config\config2.dat");
-
-            snp1 = new SoundPlayer(@"sounds\logon.wav");
-            snp2 = new SoundPlayer(@"sounds\logoff.wav");
-            snp3 = new SoundPlayer(@"sounds\start.wav");
-            snp4 = new SoundPlayer(@"sounds\click.wav");
-            snp5 = new SoundPlayer(@"sounds\listbox.wav");
-  
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            //Загрузка настроек
+            ConfigLoader.LoadSettings(ref config,@"config/config2.dat");
+
+            snp1 = new SoundPlayer(@"sounds/logon.wav");
+            snp2 = new SoundPlayer(@"sounds/logoff.wav");
+            snp3 = new SoundPlayer(@"sounds/start.wav");
+            snp4 = new SoundPlayer(@"sounds/click.wav");
+            snp5 = new SoundPlayer(@"sounds/listbox.wav");
+  
             string user = "", domain = "";
             StreamReader sr = null;
             //Проверка регистрации
-            if (File.Exists(@"config\default0.dat"))
+            if (File.Exists(@"config/default0.dat"))
             {
                 try
                 {
-                    sr = new StreamReader(@"config\default0.dat");
+                    sr = new StreamReader(@"config/default0.dat");
                     user = sr.ReadLine();
                     domain = sr.ReadLine();
                     if ((user == encode(Environment.UserDomainName, 17)) && (domain == encode(Environment.UserName, 26)))
@@ -310,13 +310,13 @@ namespace Start_Shell_2011
             //Оставшиеся дни ознакомления
             if (!isreg)
             {
-                if ((!File.Exists(@"config\default0.dat")) && (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\description.rdt"))) //Первый запуск
+                if ((!File.Exists(@"config/default0.dat")) && (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"/description.rdt"))) //Первый запуск
                 {
                     BinaryWriter fl=null;
                     try
                     {
-                        File.Create(@"config\default0.dat");
-                        fl = new BinaryWriter( new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\description.rdt", FileMode.Create));
+                        File.Create(@"config/default0.dat");
+                        fl = new BinaryWriter( new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"/description.rdt", FileMode.Create));
                         fl.Write(Convert.ToInt64(104796));
                         fl.Close();
                         Application.Run(new notify(false));
@@ -332,14 +332,14 @@ namespace Start_Shell_2011
 
                 }
                 else {
-                    if (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\description.rdt"))
+                    if (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"/description.rdt"))
                         Application.Run(new notify(true));
                     else
                     {
                         BinaryReader fl=null;
                         try
                         {
-                            fl = new BinaryReader( new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\description.rdt", FileMode.Open));
+                            fl = new BinaryReader( new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"/description.rdt", FileMode.Open));
                             ost = fl.ReadInt64();
                             fl.Close();
                             if (ost % 738 == 0)
@@ -348,7 +348,7 @@ namespace Start_Shell_2011
                                 BinaryWriter fl2 = null;
                                 try
                                 {
-                                    fl2 = new BinaryWriter(new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\description.rdt", FileMode.Create));
+                                    fl2 = new BinaryWriter(new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"/description.rdt", FileMode.Create));
                                     fl2.Write(Convert.ToInt64((142 + ost) * 738));
                                     fl2.Close();
                                 }
@@ -407,7 +407,7 @@ namespace Start_Shell_2011
                     finally { try { fl.Close(); } catch { } }
                     try
                     {
-                        fl = new BinaryReader(new FileStream(@"config\config1.dat", FileMode.Open));
+                        fl = new BinaryReader(new FileStream(@"config/config1.dat", FileMode.Open));
 
                         Int16 crc1 = fl.ReadInt16();
                         Int16 crc2 = fl.ReadInt16();
@@ -599,13 +599,13 @@ namespace Start_Shell_2011
                                                                                         {
                                                                                             // Декомпресируем резервную копию
                                                                                             CabLib.Extract ex = new CabLib.Extract();
-                                                                                            ex.SetDecryptionKey("");
+                                                                                            ex.SetDecryptionKey("BACKUP_KEY_PLACEHOLDER");
                                                                                             try
                                                                                             {
-                                                                                                ex.ExtractFile(args[0], @"icons\");
+                                                                                                ex.ExtractFile(args[0], "icons/");
                                                                                                 File.Delete("data.xml");
-                                                                                                File.Copy(@"icons\bckpdb.xml", "data.xml");
-                                                                                                File.Delete(@"icons\bckpdb.xml");
+                                                                                                File.Copy("icons/bckpdb.xml", "data.xml");
+                                                                                                File.Delete("icons/bckpdb.xml");
                                                                                                 MessageBox.Show("База данных восстановлена успешно", "Восстановление БД", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                                                                                 writelog(DateTime.Now + " database restored");
                                                                                             }

@@ -38,7 +38,7 @@ namespace Start_Shell_2011 {
 
            try
            {
-               fss = new BinaryReader(new FileStream("config\\config1.dat", FileMode.Open));
+               fss = new BinaryReader(new FileStream("config/config1.dat", FileMode.Open));
 
                fss.ReadInt16(); fss.ReadInt16();
                set1 = Convert.ToBoolean(fss.ReadInt16() ^ 7);

@@ -22,10 +22,10 @@ namespace Start_Shell_2011
             // Перезагрузка данных из файла настроек
             if (reload)
             {
-                ConfigLoader.LoadSettings(ref Program.config, "config\\config2.dat");
+                ConfigLoader.LoadSettings(ref Program.config, "config/config2.dat");
             }
             
-            if (File.Exists("config\\config3.dat"))
+            if (File.Exists("config/config3.dat"))
             {
                 /// Загрузка настроек внешнего вида формы /////////////////////////////// 
                 BinaryReader sr = null;
@@ -37,7 +37,7 @@ namespace Start_Shell_2011
                     // The file holds Int16 values in this order: window state, width, height, X,
                     // Y, then five pairs of view mode and icon size, one pair per entry of vw, 15
                     // values in all.
-                    sr = new BinaryReader(new FileStream("config\\config3.dat", FileMode.Open));
+                    sr = new BinaryReader(new FileStream("config/config3.dat", FileMode.Open));
                     // State 1 and 3 both give Normal, 2 gives Maximized; any other value leaves
                     // the current WindowState unchanged.
                     tint = sr.ReadInt16();

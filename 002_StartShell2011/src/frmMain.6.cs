@@ -381,7 +381,7 @@ namespace Start_Shell_2011
                 this.Cursor = Cursors.WaitCursor;
                 try
                 {
-                    writer = new BinaryWriter(new FileStream("config\\config3.dat", FileMode.Create));
+                    writer = new BinaryWriter(new FileStream("config/config3.dat", FileMode.Create));
                     if (this.WindowState == FormWindowState.Normal)
                     {
                         // The record layout is a state code (1 normal, 2 maximized, 3 minimized),
@@ -501,6 +501,9 @@ namespace Start_Shell_2011
                     break;
                 case "dirs":
                     llbFolders_LinkClicked_1(null, null);
+                    break;
+                case "files":
+                    llbFiles_LinkClicked(null, null);
                     break;
                 case "standart":
                     llbStandart_LinkClicked(null, null);
@@ -745,12 +748,12 @@ namespace Start_Shell_2011
             try
             {
                 //сохранить базу данных Xml в каталоге настроек
-                File.Copy("data.xml", @"icons\bckpdb.xml");
+                File.Copy("data.xml", "icons/bckpdb.xml");
                 //создать резервную копию
                 this.Cursor = Cursors.WaitCursor;
                 // The archive name is the day, month, year, hour, minute and second joined without
                 // separators or padding.
-                compress.CompressFolder(@"icons\", backupdir + "backup_" + DateTime.Now.Day + DateTime.Now.Month + DateTime.Now.Year + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second + ".stb", "*.*", Int32.MaxValue);
+                compress.CompressFolder("icons/", backupdir + "backup_" + DateTime.Now.Day + DateTime.Now.Month + DateTime.Now.Year + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second + ".stb", "*.*", Int32.MaxValue);
                 this.Cursor = Cursors.Default;
                 if(msg) MessageBoxExt.Show("Резервная копия создана успешно", "Резервная копия", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 writelog(System.DateTime.Now + " backup database");
@@ -761,7 +764,7 @@ namespace Start_Shell_2011
             }
             finally
             {
-                File.Delete(@"icons\bckpdb.xml");
+                File.Delete("icons/bckpdb.xml");
                 this.Cursor = Cursors.Default;
             }
         }

@@ -436,17 +436,14 @@ namespace Start_Shell_2011
                     if (dl.Row(i).exedir.Length > 1 && dl.Row(i).exedir[1] == ':')
                     {
                         dl.Delete(dl.Row(i).id);
-                        // Deleting shifts the following rows down by one, so the index is stepped
-                        // back to look at the row that moved into this slot.
-                        i--;
                     }
             }
 
             // теперь проверяем на несуществующие иконки
             bool e1;
-            // The file names returned keep the "icons\" prefix, so a match requires icodir to be
+            // The file names returned keep the "icons/" prefix, so a match requires icodir to be
             // stored in that same relative form.
-            foreach (string fle in Directory.GetFiles("icons\\"))
+            foreach (string fle in Directory.GetFiles("icons/"))
             {
                 e1 = true;
                 for (int i = 0; i < lv1.Items.Count; i++)
@@ -976,7 +973,7 @@ namespace Start_Shell_2011
                 for (int i = 0; i < lvwBrowse.SelectedItems.Count; i++)
                 {
                     string exedir = "";
-                    if (lvwBrowse.Items[lvwBrowse.SelectedItems[i].Index].SubItems[6].Text != "0" || all)
+                    if (Convert.ToBoolean(lvwBrowse.Items[lvwBrowse.SelectedItems[i].Index].SubItems[6].Text) || all)
                     {
                         if (!querypass(pass1, set1, "Ввод пароля на запуск приложений"))
                             return;
@@ -999,7 +996,7 @@ namespace Start_Shell_2011
                 for (int i = 0; i < lvwBrowse.SelectedItems.Count; i++)
                 {
                     string exedir = "";
-                    if (lvwBrowse.Items[lvwBrowse.SelectedItems[i].Index].SubItems[6].Text != "0" || all)
+                    if (Convert.ToBoolean(lvwBrowse.Items[lvwBrowse.SelectedItems[i].Index].SubItems[6].Text) || all)
                     {
                         if (!querypass(pass1, set1, "Ввод пароля на запуск приложений"))
                             return;

@@ -682,7 +682,6 @@ namespace Start_Shell_2011
             //
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = (System.Windows.Forms.IButtonControl)this.llbAccess;
             this.ClientSize = new System.Drawing.Size(794, 568);
             this.Controls.Add(this.tcMain);
             this.Controls.Add(this.pnlBottom);

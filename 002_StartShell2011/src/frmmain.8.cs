@@ -168,7 +168,6 @@ namespace Start_Shell_2011
             biDescen.Checked = false;
             if (Program.snd[3]) Program.snp4.Play();
             lvwBrowse.Sorting = SortOrder.Ascending;
-            lvwBrowse.Sorting = SortOrder.Descending;
             lvwBrowse.Refresh();
             reloadicons();
 
@@ -180,7 +179,6 @@ namespace Start_Shell_2011
             biAscen.Checked = false;
             if (Program.snd[3]) Program.snp4.Play();
             lvwBrowse.Sorting = SortOrder.Descending;
-            lvwBrowse.Sorting = SortOrder.Ascending;
             lvwBrowse.Refresh();
             reloadicons();
         }

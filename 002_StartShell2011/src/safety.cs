@@ -149,7 +149,7 @@ namespace Start_Shell_2011
         
             try
             {
-                sw = new BinaryWriter(new FileStream("config\\config1.dat", FileMode.Create));  //Создаем поток записи
+                sw = new BinaryWriter(new FileStream("config/config1.dat", FileMode.Create));  //Создаем поток записи
 
                 sw.Write(Convert.ToInt16(19));      //Маркер
 
@@ -270,7 +270,7 @@ namespace Start_Shell_2011
             
             try
             {
-                bw = new BinaryReader(new FileStream("config\\config1.dat", FileMode.Open));   //Создаем поток чтения
+                bw = new BinaryReader(new FileStream("config/config1.dat", FileMode.Open));   //Создаем поток чтения
 
                 bw.ReadInt16();         // Маркер
 
