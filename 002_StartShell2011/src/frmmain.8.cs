@@ -87,8 +87,8 @@ namespace Start_Shell_2011
             // Disabled first so the tip dialog is shown only once per start, even if the modal
             // dialog keeps the tick handler open.
             tmrStart.Enabled = false;
-            // "tips\\" is relative, so the check depends on the current working directory.
-            if (tod && Directory.Exists("tips\\"))
+            // "tips/" is relative, so the check depends on the current working directory.
+            if (tod && Directory.Exists("tips/"))
             {
                 tipofday tofd = new tipofday();
                 tofd.ShowDialog();
@@ -389,7 +389,7 @@ namespace Start_Shell_2011
         private void biTip_Click(object sender, EventArgs e)
         {
             if (Program.snd[3]) Program.snp4.Play();
-            if (Directory.Exists("tips\\"))
+            if (Directory.Exists("tips/"))
             {
                 tipofday tofd = new tipofday();
                 tofd.ShowDialog();

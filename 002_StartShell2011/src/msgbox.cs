@@ -43,6 +43,7 @@ namespace Start_Shell_2011
         {
             Button btn = new Button();
             btn.Text = text;
+            btn.Name = "btn" + result;
             btn.DialogResult = result;
             pnlButtons.Controls.Add(btn);
         }
