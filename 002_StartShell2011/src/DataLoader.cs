@@ -23,6 +23,7 @@ namespace Start_Shell_2011
                 column.ColumnName = "id";
                 column.DataType = typeof(System.Int32);
                 column.AutoIncrement = true;//Делаем primary key
+                column.AutoIncrementSeed = 1;//первая запись пустого каталога - id 1 (loaddata берет id > 0)
                 column.Unique = true;//Делаем primary key
                 tData.Columns.Add(column);
 
