@@ -28,12 +28,13 @@ static class Driver
             string answer;
             try { answer = "ok " + Run(line.Split('\t')); }
             catch (Exception e) { answer = "err " + (e.InnerException ?? e).Message.Replace('\n', ' '); }
-            Console.WriteLine(answer);
+            Console.WriteLine(answer.Replace("\n", "\\n"));
         }
     }
 
     static string Run(string[] c)
     {
+        if (c[0] == "forms") return string.Join(" ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "" : "(hidden)")));
         Form form = Find(c[1]);
         switch (c[0])
         {
@@ -66,7 +67,14 @@ static class Driver
 
     static object OnUi(Form f, Func<object> a) { return f.Invoke(a); }
 
-    static void Post(Form f, Action a) { f.BeginInvoke(a); }
+    static void Post(Form f, Action a)
+    {
+        f.BeginInvoke((Action)delegate
+        {
+            try { a(); }
+            catch (Exception e) { Console.Error.WriteLine("driver: " + e); }
+        });
+    }
 
     // A path of fields and properties, e.g. "lvwBrowse.Items[0].Text".
     static object Member(object o, string path)
@@ -74,8 +82,9 @@ static class Driver
         foreach (string part in path.Split('.'))
         {
             string name = part.Split('[')[0];
-            MemberInfo m = o.GetType().GetMember(name, All).First();
-            o = m is FieldInfo ? ((FieldInfo)m).GetValue(o) : ((PropertyInfo)m).GetValue(o, null);
+            MemberInfo m = o.GetType().GetMember(name, All).FirstOrDefault();
+            if (m == null) o = ((Control)o).Controls.Find(name, true)[0];
+            else o = m is FieldInfo ? ((FieldInfo)m).GetValue(o) : ((PropertyInfo)m).GetValue(o, null);
             if (part.Contains("["))
                 o = o.GetType().GetProperty("Item", new[] { typeof(int) }).GetValue(o, new object[] { int.Parse(part.Split('[', ']')[1]) });
         }
@@ -94,7 +103,8 @@ static class Driver
     {
         LinkLabel link = o as LinkLabel;
         if (link != null) Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links.Count > 0 ? link.Links[0] : null));
-        else Call(o, "PerformClick");
+        else if (o is Control || o is ToolStripItem) Call(o, "PerformClick");
+        else Click(Member(o, "ToolStripItem")); // an item of the DotNetBar stand-in
     }
 
     static object Call(object o, string method, params object[] args)

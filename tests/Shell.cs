@@ -40,6 +40,40 @@ sealed class Shell : IDisposable
         return dir;
     }
 
+    /// <summary>
+    /// A copy of the program that has been started before, holding a catalogue of these records,
+    /// each "id|type|title|categ|developer|exedir|param|icodir|show|pass".
+    /// </summary>
+    public static string WithCatalogue(params string[] records)
+    {
+        string dir = NewFolder();
+        var xml = new System.Text.StringBuilder("<root>");
+        string[] columns = { "id", "type", "title", "categ", "developer", "exedir", "param", "icodir", "show", "pass" };
+        foreach (string r in records)
+        {
+            xml.Append("<record>");
+            string[] v = r.Split('|');
+            for (int i = 0; i < columns.Length; i++)
+                xml.Append("<" + columns[i] + ">" + System.Security.SecurityElement.Escape(v[i]) + "</" + columns[i] + ">");
+            xml.Append("</record>");
+        }
+        File.WriteAllText(Path.Combine(dir, "data.xml"), xml + "</root>");
+        File.WriteAllText(Path.Combine(dir, "data.db"), "");
+        Directory.CreateDirectory(Path.Combine(dir, "icons"));
+        return dir;
+    }
+
+    /// <summary>The records of the catalogue as the program left it: "id type title" each.</summary>
+    public string[] Records()
+    {
+        var doc = new System.Xml.XmlDocument();
+        doc.Load(Path.Combine(Dir, "data.xml"));
+        var list = new System.Collections.Generic.List<string>();
+        foreach (System.Xml.XmlNode n in doc.SelectNodes("/root/record"))
+            list.Add(n["id"].InnerText + " " + n["type"].InnerText + " " + n["title"].InnerText);
+        return list.ToArray();
+    }
+
     static void Copy(string from, string to)
     {
         Directory.CreateDirectory(to);
@@ -55,7 +89,7 @@ sealed class Shell : IDisposable
         process.StandardInput.WriteLine(string.Join("\t", command));
         string answer = process.StandardOutput.ReadLine();
         Assert.True(answer != null && answer.StartsWith("ok "), string.Join(" ", command) + ": " + answer);
-        return answer.Substring(3);
+        return answer.Substring(3).Replace("\\n", "\n");
     }
 
     public string Get(string form, string path) { return Do("get", form, path); }

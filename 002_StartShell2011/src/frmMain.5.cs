@@ -7,6 +7,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Media;
 using System.Collections.Generic;
+using IconLib;
 
 namespace Start_Shell_2011
 {

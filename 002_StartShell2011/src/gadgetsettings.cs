@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using IconLib;
 
 namespace Start_Shell_2011
 {

@@ -48,7 +48,7 @@ namespace Start_Shell_2011
         private void btnExit_Click(object sender, EventArgs e)
         {
             this.btnCont.Enabled = true;
-            Application.Exit();
+            Environment.Exit(0);
         }
 
         private void notify_FormClosing(object sender, FormClosingEventArgs e)
