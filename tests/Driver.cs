@@ -35,6 +35,7 @@ static class Driver
     static string Run(string[] c)
     {
         if (c[0] == "forms") return string.Join(" ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "" : "(hidden)")));
+        if (c[0] == "count") return Application.OpenForms.Cast<Form>().Count(f => f.GetType().Name == c[1]).ToString();
         Form form = Find(c[1]);
         switch (c[0])
         {
