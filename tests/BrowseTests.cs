@@ -62,10 +62,7 @@ public class BrowseTests
     public void HiddenRecordsAreListedOnlyWhileShowHiddenIsSet()
     {
         string dir = Shell.WithCatalogue(Catalogue);
-        // config1.dat with no passwords and "show hidden records" set
-        using (var w = new BinaryWriter(File.Create(Path.Combine(dir, "config", "config1.dat"))))
-            foreach (short v in new short[] { 19, 18, 7, 21 ^ 3, 28, 30, 8, 22 ^ 4, 29, 30, 9, 23 ^ 5, 1 ^ 7, 0 ^ 7 })
-                w.Write(v);
+        Shell.Passwords(dir, "", "", "", hidden: true);
         using (var s = new Shell(dir).Start(first: false))
         {
             s.Click("frmMain", "llbProgs");

@@ -40,6 +40,8 @@ static class Driver
         switch (c[0])
         {
             case "wait": return "";
+            // A click that closes its window: waits for it to go.
+            case "press": Post(form, () => Click(Member(form, c[2]))); Gone(form); return "";
             case "get": return Convert.ToString(OnUi(form, () => Member(form, c[2])));
             case "set": OnUi(form, () => { Set(form, c[2], c[3]); return null; }); return "";
             // Actions are posted, not awaited: they may open a modal window.
@@ -64,6 +66,11 @@ static class Driver
             Thread.Sleep(50);
         }
         throw new TimeoutException("no window " + type);
+    }
+
+    static void Gone(Form f)
+    {
+        for (int i = 0; i < 400 && !f.IsDisposed && f.IsHandleCreated && f.Visible; i++) Thread.Sleep(50);
     }
 
     static object OnUi(Form f, Func<object> a) { return f.Invoke(a); }

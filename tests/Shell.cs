@@ -29,6 +29,7 @@ sealed class Shell : IDisposable
             WorkingDirectory = Dir,
         };
         psi.EnvironmentVariables["XDG_CONFIG_HOME"] = User;
+        psi.EnvironmentVariables["PATH"] = Path.Combine(Dir, "bin") + ":" + psi.EnvironmentVariables["PATH"];
         process = Process.Start(psi);
     }
 
@@ -61,6 +62,32 @@ sealed class Shell : IDisposable
         File.WriteAllText(Path.Combine(dir, "data.db"), "");
         Directory.CreateDirectory(Path.Combine(dir, "icons"));
         return dir;
+    }
+
+    /// <summary>
+    /// config/config1.dat as the security dialog writes it: the launch, admin and start
+    /// passwords ("" for none), "show hidden records" and "password for every record".
+    /// </summary>
+    public static void Passwords(string dir, string launch, string admin, string start, bool hidden = false, bool all = false)
+    {
+        using (var w = new BinaryWriter(File.Create(Path.Combine(dir, "config", "config1.dat"))))
+        {
+            byte b = 2;
+            string[] pass = { launch, admin, start };
+            short[][] marks = { new short[] { 19, 18 }, new short[] { 28, 30 }, new short[] { 29, 30 } };
+            for (int p = 0; p < 3; p++)
+            {
+                w.Write(marks[p][0]); w.Write(marks[p][1]);
+                w.Write((short)((pass[p] != "" ? 1 : 0) ^ (7 + p)));
+                foreach (char c in pass[p] + (char)(21 + p))
+                {
+                    if (++b > 9) b = 3;
+                    w.Write((short)(c ^ b));
+                }
+            }
+            w.Write((short)((hidden ? 1 : 0) ^ 7));
+            w.Write((short)((all ? 1 : 0) ^ 7));
+        }
     }
 
     /// <summary>The records of the catalogue as the program left it: "id type title" each.</summary>
@@ -96,7 +123,7 @@ sealed class Shell : IDisposable
     public void Click(string form, string path) { Do("click", form, path); }
 
     /// <summary>Answers the program's own message box with the button asked (OK, Yes, No…).</summary>
-    public void Answer(string button) { Click("msgbox", "btn" + button); }
+    public void Answer(string button) { Do("press", "msgbox", "btn" + button); }
 
     /// <summary>
     /// From the start to the main window: the greeting on a first start, the trial notice
@@ -105,13 +132,53 @@ sealed class Shell : IDisposable
     public Shell Start(bool first = true)
     {
         if (first) Click("welcome", "btnStart");
+        Trial();
+        Do("wait", "frmMain");
+        Click("tipofday", "btnClose");
+        return this;
+    }
+
+    /// <summary>The trial notice of an unregistered start: Continue, then Yes.</summary>
+    public void Trial()
+    {
         Do("wait", "notify");
         Thread.Sleep(2200);
         Click("notify", "btnCont");
         Answer("Yes");
-        Do("wait", "frmMain");
-        Click("tipofday", "btnClose");
-        return this;
+    }
+
+    /// <summary>Answers the password dialog.</summary>
+    public void Password(string text)
+    {
+        Do("set", "password", "txtPass.Text", text);
+        Click("password", "btnSave");
+    }
+
+    /// <summary>
+    /// An executable script at dir/name that appends its folder and arguments to name.out.
+    /// </summary>
+    public static string Script(string dir, string name)
+    {
+        string path = Path.Combine(dir, name);
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        File.WriteAllText(path, "#!/bin/sh\necho \"$(pwd) $*\" >> \"$0.out\"\n");
+        Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
+        return path;
+    }
+
+    /// <summary>What the script has been run with so far, waiting a little for it.</summary>
+    public static string[] Runs(string script, int count = 1)
+    {
+        for (int i = 0; i < 100 && !(File.Exists(script + ".out") && File.ReadAllLines(script + ".out").Length >= count); i++)
+            Thread.Sleep(100);
+        return File.Exists(script + ".out") ? File.ReadAllLines(script + ".out") : new string[0];
+    }
+
+    /// <summary>The lines of log.txt, decoded.</summary>
+    public string[] Log()
+    {
+        var decode = typeof(Start_Shell_2011.frmMain).Assembly.GetType("Start_Shell_2011.Program").GetMethod("decode");
+        return Array.ConvertAll(File.ReadAllLines(Path.Combine(Dir, "log.txt")), l => (string)decode.Invoke(null, new object[] { l, (short)56 }));
     }
 
     /// <summary>Waits for the program to end; true when it did.</summary>

@@ -210,9 +210,9 @@ namespace Start_Shell_2011
             string dir;
             int z=0;
             try { 
-                dir = cmdline;
+                dir = cmdline.Split(@"|".ToCharArray())[0];
                 for (int i = dir.Length-1; i >= 0; i--)
-                    if (dir[i] == '\\') {
+                    if (dir[i] == '\\' || dir[i] == '/') {
                         z = i;
                         break;
                     }
@@ -398,10 +398,10 @@ namespace Start_Shell_2011
 
                         snd = new bool[5];
                         snd[0] = config.sound1;
-                        snd[1] = config.sound1;
-                        snd[2] = config.sound1;
-                        snd[3] = config.sound1;
-                        snd[4] = config.sound1;
+                        snd[1] = config.sound2;
+                        snd[2] = config.sound3;
+                        snd[3] = config.sound4;
+                        snd[4] = config.sound5;
 
                     } catch (Exception e) { MessageBox.Show(e.Message, "Ошибка !", MessageBoxButtons.OK, MessageBoxIcon.Error); }
                     finally { try { fl.Close(); } catch { } }
@@ -561,7 +561,7 @@ namespace Start_Shell_2011
 
                                                     ///[6] password
                                                     ///[5] show in menu
-                                                    if ((lvi.SubItems[6].Text != "0") || (lvi.SubItems[5].Text != "1") || (passr)) {
+                                                    if ((lvi.SubItems[6].Text != "False") || (lvi.SubItems[5].Text != "True") || (passr)) {
                                                         if (!querypass(pwp, pws, "Ввод пароля на запуск приложений")) {
                                                                 Application.Exit();
                                                                 return;

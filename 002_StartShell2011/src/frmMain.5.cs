@@ -351,10 +351,10 @@ namespace Start_Shell_2011
 				// the part before the first '|' is the path.
 				string curdir = cmdline.Split('|')[0];
 		        int num=0;
-		        // Finds the last backslash so the working directory is the folder holding the
-		        // target. With no backslash, num stays 0 and the working directory becomes an
+		        // Finds the last separator so the working directory is the folder holding the
+		        // target. With no separator, num stays 0 and the working directory becomes an
 		        // empty string.
-		        for(int c=curdir.Length-1;c>=0;c--) {if(curdir[c] == '\\') {num = c;break;}}
+		        for(int c=curdir.Length-1;c>=0;c--) {if(curdir[c] == '\\' || curdir[c] == '/') {num = c;break;}}
 		        curdir = curdir.Substring(0, num);
 				
 				Process link = new Process();
