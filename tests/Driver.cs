@@ -90,7 +90,9 @@ static class Driver
         foreach (string part in path.Split('.'))
         {
             string name = part.Split('[')[0];
-            MemberInfo m = o.GetType().GetMember(name, All).FirstOrDefault();
+            MemberInfo m = null;
+            for (Type t = o.GetType(); m == null && t != null; t = t.BaseType)
+                m = t.GetMember(name, All | BindingFlags.DeclaredOnly).FirstOrDefault();
             if (m == null) o = ((Control)o).Controls.Find(name, true)[0];
             else o = m is FieldInfo ? ((FieldInfo)m).GetValue(o) : ((PropertyInfo)m).GetValue(o, null);
             if (part.Contains("["))

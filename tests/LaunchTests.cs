@@ -88,12 +88,19 @@ public class LaunchTests
     }
 
     [Fact]
-    public void ALaunchFileOrACategorySwitchOpensTheMainWindowOnThatCategory()
+    public void CreateSavesALaunchFileThatOpensTheMainWindowOnItsCategoryAsACategorySwitchDoes()
     {
         string dir = Shell.WithCatalogue(BrowseTests.Catalogue);
-        string launch = Path.Combine(dir + ".tools", "Мои игры.stgm");
-        Directory.CreateDirectory(Path.GetDirectoryName(launch));
-        File.WriteAllText(launch, "games\n");
+        string launch = Path.Combine(dir, "Мои игры.stgm");
+        using (var s = new Shell(dir).Start(first: false))
+        {
+            s.Click("frmMain", "buttonItem7");
+            s.Do("wait", "DialogForm");
+            s.Do("set", "frmMain", "sfdCreate.fileNameComboBox.Text", launch);
+            s.Click("frmMain", "sfdCreate.openSaveButton");
+            for (int i = 0; i < 50 && !File.Exists(launch); i++) System.Threading.Thread.Sleep(100);
+            Assert.Equal("games", File.ReadAllText(launch).Trim());
+        }
         using (var s = new Shell(dir, null, launch).Start(first: false))
             Assert.Equal("tiGame", s.Get("frmMain", "tcMain.SelectedTab.Name"));
         using (var s = new Shell(dir, null, "\\files").Start(first: false))
