@@ -1,7 +1,7 @@
 // The test project's exe. Copied into a folder of the program's files it runs Program.Main there
 // (Main takes its folder from the exe's path) and carries out the test's commands on the program's
 // windows: one command a line on stdin, fields split by tabs; one answer a line ("ok ..." or
-// "err ..."), "exit" when Main returns.
+// "err ...").
 using System;
 using System.Linq;
 using System.Reflection;
@@ -17,18 +17,23 @@ static class Driver
     {
         new Thread(Serve) { IsBackground = true }.Start();
         typeof(Start_Shell_2011.frmMain).Assembly.GetType("Start_Shell_2011.Program").GetMethod("Main", All).Invoke(null, new object[] { args });
-        Console.WriteLine("exit");
+        lock (Busy) { } // the command in hand is answered before the process ends
     }
+
+    static readonly object Busy = new object();
 
     static void Serve()
     {
         string line;
         while ((line = Console.ReadLine()) != null)
         {
-            string answer;
-            try { answer = "ok " + Run(line.Split('\t')); }
-            catch (Exception e) { answer = "err " + (e.InnerException ?? e).Message.Replace('\n', ' '); }
-            Console.WriteLine(answer.Replace("\n", "\\n"));
+            lock (Busy)
+            {
+                string answer;
+                try { answer = "ok " + Run(line.Split('\t')); }
+                catch (Exception e) { answer = "err " + (e.InnerException ?? e).Message.Replace('\n', ' '); }
+                Console.WriteLine(answer.Replace("\n", "\\n"));
+            }
         }
     }
 
@@ -48,10 +53,13 @@ static class Driver
             case "click": Post(form, () => Click(Member(form, c[2]))); return "";
             case "raise": Post(form, () => Call(Member(form, c[2]), "On" + c[3], EventArgs.Empty)); return "";
             case "key": Post(form, () => Call(form, "ProcessCmdKey", new Message(), Enum.Parse(typeof(Keys), c[2]))); return "";
+            case "drop": Post(form, () => Call(Member(form, c[2]), "OnDragDrop", new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { c[3] }), 0, 0, 0, DragDropEffects.All, DragDropEffects.Move))); return "";
             case "call": Post(form, () => Call(form, c[2], c.Skip(3).ToArray<object>())); return "";
         }
         throw new ArgumentException(c[0]);
     }
+
+    static readonly FieldInfo Loaded = typeof(Form).GetField("is_loaded", All); // Mono's: set once Load has run
 
     // The newest open window of that class, waited for up to 20 s.
     static Form Find(string type)
@@ -61,7 +69,7 @@ static class Driver
             Form[] forms;
             try { forms = Application.OpenForms.Cast<Form>().ToArray(); }
             catch (InvalidOperationException) { continue; }
-            Form f = forms.LastOrDefault(x => x.GetType().Name == type && x.Visible && x.IsHandleCreated);
+            Form f = forms.LastOrDefault(x => x.GetType().Name == type && x.Visible && x.IsHandleCreated && (bool)Loaded.GetValue(x));
             if (f != null) { OnUi(f, () => null); return f; }
             Thread.Sleep(50);
         }

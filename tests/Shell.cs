@@ -4,6 +4,9 @@ using System.IO;
 using System.Threading;
 using Xunit;
 
+// One program at a time on the one X display.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// The program started for a test: a fresh copy of its folder (or a given one), a user of its own
 /// (XDG_CONFIG_HOME is Mono's ApplicationData, where the trial counter lives), and the Driver's
@@ -146,6 +149,9 @@ sealed class Shell : IDisposable
         Click("notify", "btnCont");
         Answer("Yes");
     }
+
+    /// <summary>Drops a file on the main window's list.</summary>
+    public void Drop(string file) { Do("drop", "frmMain", "lvwBrowse", file); }
 
     /// <summary>Answers the password dialog.</summary>
     public void Password(string text)
