@@ -37,8 +37,14 @@ static class Driver
         }
     }
 
+    // What a posted action threw (the program's error or the command's), told by the next command.
+    static Exception Failure;
+
     static string Run(string[] c)
     {
+        Exception failed = Failure;
+        Failure = null;
+        if (failed != null) throw failed;
         if (c[0] == "forms") return string.Join(" ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "" : "(hidden)")));
         if (c[0] == "count") return Application.OpenForms.Cast<Form>().Count(f => f.GetType().Name == c[1]).ToString();
         Form form = Find(c[1]);
@@ -88,7 +94,7 @@ static class Driver
         f.BeginInvoke((Action)delegate
         {
             try { a(); }
-            catch (Exception e) { Console.Error.WriteLine("driver: " + e); }
+            catch (Exception e) { Failure = e; }
         });
     }
 

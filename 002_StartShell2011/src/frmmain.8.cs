@@ -208,7 +208,7 @@ namespace Start_Shell_2011
             // "C:\Games\X". With no backslash, num1 stays 0 and filepath becomes empty.
             for (int p = filepath.Length - 1; p >= 0; p--)
             {
-                if (filepath[p] == '\\')
+                if (filepath[p] == '\\' || filepath[p] == '/')
                 {
                     num1 = p;
                     break;
@@ -222,7 +222,8 @@ namespace Start_Shell_2011
             string cmdl = "";
             bool f = false;
             RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Uninstall");
-            foreach (string s in rk.GetSubKeyNames())
+            // Outside Windows (Mono) the key may not exist: then only the folder is searched.
+            foreach (string s in rk == null ? new string[0] : rk.GetSubKeyNames())
             {
                 // Registry.GetValue returns the "" default when a subkey lacks the value, so
                 // ToString does not see null for an existing subkey.
@@ -295,7 +296,7 @@ namespace Start_Shell_2011
                 cmdl = "";
             }
             // The key is closed on every path that gets here, after the subkeys have been read.
-            rk.Close();
+            if (rk != null) rk.Close();
             uninstdir = cmdl;
             return f;
         }
