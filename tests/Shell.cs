@@ -167,7 +167,7 @@ sealed class Shell : IDisposable
     {
         string path = Path.Combine(dir, name);
         Directory.CreateDirectory(Path.GetDirectoryName(path));
-        File.WriteAllText(path, "#!/bin/sh\necho \"$(pwd) $*\" >> \"$0.out\"\n");
+        File.WriteAllText(path, "#!/bin/sh\necho \"$(pwd) $*\" >> \"" + path + ".out\"\n");
         Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
         return path;
     }

@@ -76,11 +76,11 @@ namespace Start_Shell_2011
             {
                 if (fbdImport.ShowDialog() == DialogResult.OK)
                 {
-                    if (Directory.Exists(fbdImport.SelectedPath + "\\icons") && File.Exists(fbdImport.SelectedPath + "\\database.xml"))
+                    if (Directory.Exists(fbdImport.SelectedPath + "/icons") && File.Exists(fbdImport.SelectedPath + "/database.xml"))
                     {
                         DataLoader dl = new DataLoader();
                         itemRec ir = new itemRec();
-                        XmlReader reader = XmlReader.Create(fbdImport.SelectedPath + "\\database.xml");
+                        XmlReader reader = XmlReader.Create(fbdImport.SelectedPath + "/database.xml");
                         reader.ReadStartElement("database");
                         string sid = "";
                         short did = 0;
@@ -159,8 +159,8 @@ namespace Start_Shell_2011
                                             // the same relative path here, and only if that path
                                             // does not already exist, so existing icons are never
                                             // overwritten.
-                                            if (File.Exists(fbdImport.SelectedPath + "\\" + ir.icodir) && !File.Exists(ir.icodir))
-                                                File.Copy(fbdImport.SelectedPath + "\\" + ir.icodir, ir.icodir);
+                                            if (File.Exists(fbdImport.SelectedPath + "/" + ir.icodir) && !File.Exists(ir.icodir))
+                                                File.Copy(fbdImport.SelectedPath + "/" + ir.icodir, ir.icodir);
                                         }
 
                                         // разработчик
