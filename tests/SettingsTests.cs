@@ -1,0 +1,123 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+
+/// <summary>Issue 8: options, layout, security, SPL, tip of the day, about, activation.</summary>
+public class SettingsTests
+{
+    [Fact]
+    public void OptionsAndLayoutApplyAtOnceAndAfterARestart()
+    {
+        string dir, user;
+        using (var s = BrowseTests.Started())
+        {
+            dir = s.Dir; user = s.User;
+            s.Do("key", "frmMain", "Control, O");
+            s.Do("set", "settings", "chkStatusBar.Checked", "False");
+            s.Do("set", "settings", "cmbColor.SelectedIndex", "2");
+            s.Do("press", "settings", "btnOK");
+            Assert.Equal("False", s.Get("frmMain", "brStatus.Visible"));
+            s.Click("frmMain", "biViews");
+            Assert.Equal("Раскладка", s.Get("settings", "tabMain.SelectedTab.Text"));
+            s.Do("set", "settings", "chkNavPanel.Checked", "False");
+            s.Do("press", "settings", "btnOK");
+            Assert.Equal("False", s.Get("frmMain", "brAddress.Visible"));
+            s.Click("frmMain", "biExit");
+            Assert.True(s.Exited());
+        }
+        using (var s = new Shell(dir, user).Start(first: false))
+        {
+            Assert.Equal("False", s.Get("frmMain", "brStatus.Visible"));
+            Assert.Equal("False", s.Get("frmMain", "brAddress.Visible"));
+            Assert.Contains("<color>3</color>", File.ReadAllText(Path.Combine(dir, "config", "config2.dat")));
+        }
+    }
+
+    static void NewPassword(Shell s, string button, string pass, string confirm = null)
+    {
+        s.Click("safety", button);
+        s.Do("set", "password", "txtPass.Text", pass);
+        s.Do("set", "password", "txtConfirm.Text", confirm ?? pass);
+        s.Click("password", "btnSave");
+    }
+
+    [Fact]
+    public void PasswordsFollowTheRulesAndAreThenAskedWhereTheyApplyAndRefusedWhenWrong()
+    {
+        string tool;
+        string dir = Shell.WithCatalogue("2|apps|Locked|Система||" + (tool = Shell.Script(Shell.NewFolder() + ".tools", "run.sh")) + "|locked|icons/2.ico|true|True");
+        string user;
+        using (var s = new Shell(dir).Start(first: false))
+        {
+            user = s.User;
+            s.Click("frmMain", "biSafety");
+            foreach (var bad in new[] { new[] { "12", "12", "от 4 до 16" }, new[] { "12 34", "12 34", "пробелов" }, new[] { "1234", "1235", "не соответствует" } })
+            {
+                NewPassword(s, "btnSet", bad[0], bad[1]);
+                Assert.Contains(bad[2], s.Get("msgbox", "lblText.Text"));
+                s.Answer("OK");
+                s.Click("password", "btnClose");
+            }
+            NewPassword(s, "btnSet", "1234");
+            s.Answer("Yes");
+            NewPassword(s, "btnSet2", "admin");
+            s.Answer("Yes");
+            NewPassword(s, "btnSet3", "start");
+            s.Answer("Yes");
+            s.Do("press", "safety", "btnClose");
+            s.Click("frmMain", "llbProgs");
+            s.Do("set", "frmMain", "lvwBrowse.Items[0].Selected", "True");
+            s.Click("frmMain", "biOpen");
+            s.Password("0000");
+            Assert.Equal("Пароль введен неверно. Повторите попытку.", s.Get("msgbox", "lblText.Text"));
+            s.Answer("OK");
+            s.Password("1234");
+            Assert.Single(Shell.Runs(tool));
+            s.Do("key", "frmMain", "Control, O");
+            s.Password("admin");
+            s.Do("press", "settings", "btnCancel");
+            s.Click("frmMain", "biExit");
+            Assert.True(s.Exited());
+        }
+        using (var s = new Shell(dir, user))
+        {
+            s.Trial();
+            Assert.Equal("Ввод пароля на запуск Start Shell", s.Get("password", "Text"));
+            s.Password("start");
+            s.Do("wait", "frmMain");
+        }
+    }
+
+    [Fact]
+    public void SplSlotsChosenInTheDialogAreSavedWithTheRecordsIds()
+    {
+        using (var s = BrowseTests.Started())
+        {
+            s.Do("key", "frmMain", "Control, S");
+            Assert.Equal("4", s.Get("splsettings", "lstRecords.Items.Count"));
+            s.Do("set", "splsettings", "lstRecords.SelectedIndex", "3");
+            s.Click("splsettings", "btnAdd");
+            s.Do("set", "splsettings", "lstRecords.SelectedIndex", "0");
+            s.Click("splsettings", "btnAdd");
+            s.Do("press", "splsettings", "btnSave");
+            Assert.Equal(new[] { "Truth", "5", "icons/5.ico", "Shell", "1", "icons/1.ico" }, File.ReadAllLines(Path.Combine(s.Dir, "spl.dat")));
+        }
+    }
+
+    [Fact]
+    public void TipAboutAndActivationOpenFromTheirMenus()
+    {
+        using (var s = BrowseTests.Started())
+        {
+            s.Click("frmMain", "biTip");
+            Assert.Equal(File.ReadAllText(Path.Combine(s.Dir, "tips", "tip1.txt")).Trim(), s.Get("tipofday", "txtTip.Text"));
+            s.Do("press", "tipofday", "btnClose");
+            s.Click("frmMain", "biAbout");
+            s.Do("press", "About", "btnOK");
+            s.Click("frmMain", "biActivate");
+            s.Do("set", "notify", "txtsn.Text", "0000-0000-0000-0000-0000");
+            s.Click("notify", "btnActivate");
+            Assert.Contains("неправильный", s.Get("msgbox", "lblText.Text"));
+        }
+    }
+}
