@@ -91,8 +91,10 @@ public class SettingsTests
     [Fact]
     public void SplSlotsChosenInTheDialogAreSavedWithTheRecordsIds()
     {
+        string dir;
         using (var s = BrowseTests.Started())
         {
+            dir = s.Dir;
             s.Do("key", "frmMain", "Control, S");
             Assert.Equal("4", s.Get("splsettings", "lstRecords.Items.Count"));
             s.Do("set", "splsettings", "lstRecords.SelectedIndex", "3");
@@ -101,6 +103,13 @@ public class SettingsTests
             s.Click("splsettings", "btnAdd");
             s.Do("press", "splsettings", "btnSave");
             Assert.Equal(new[] { "Truth", "5", "icons/5.ico", "Shell", "1", "icons/1.ico" }, File.ReadAllLines(Path.Combine(s.Dir, "spl.dat")));
+        }
+        using (var s = new Shell(dir, null, "\\options"))
+        {
+            s.Trial();
+            Assert.Equal("2", s.Get("splsettings", "lstSlots.Items.Count"));
+            s.Do("press", "splsettings", "btnClose");
+            Assert.True(s.Exited());
         }
     }
 
