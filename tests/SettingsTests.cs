@@ -108,8 +108,7 @@ public class SettingsTests
         {
             s.Trial();
             Assert.Equal("2", s.Get("splsettings", "lstSlots.Items.Count"));
-            s.Do("press", "splsettings", "btnClose");
-            Assert.True(s.Exited());
+            Assert.Equal("splsettings", s.Do("forms"));
         }
     }
 
