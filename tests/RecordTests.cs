@@ -13,6 +13,19 @@ public class RecordTests
         s.Do("press", "addnew", "btnOK");
     }
 
+    /// <summary>A Windows shortcut (.lnk) to target: its header and LinkInfo with the local path.</summary>
+    static string Shortcut(string file, string target)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(file));
+        using (var w = new BinaryWriter(File.Create(file)))
+        {
+            w.Write(0x4C); w.Write(new byte[16]); w.Write(2); w.Write(new byte[0x4C - 0x18]);
+            w.Write(0x1C + target.Length + 2); w.Write(0x1C); w.Write(1); w.Write(0); w.Write(0x1C); w.Write(0); w.Write(0x1C + target.Length + 1);
+            w.Write(System.Text.Encoding.ASCII.GetBytes(target + "\0\0"));
+        }
+        return file;
+    }
+
     [Fact]
     public void TheFirstRecordOfAnEmptyCatalogueIsListedAndStaysAfterARestart()
     {
@@ -50,7 +63,7 @@ public class RecordTests
             Assert.Equal("Sleep", s.Get("frmMain", "lvwBrowse.SelectedItems[0].Text"));
             s.Click("frmMain", "bicnew");
             Fill(s, "Etc", "/etc");
-            s.Drop("/etc/shells");
+            s.Drop(Shortcut(s.Dir + ".tools/shells.lnk", "/etc/shells"));
             Assert.Equal("3", s.Get("addnew", "cmbType.SelectedIndex"));
             Assert.Equal("/etc/shells", s.Get("addnew", "txtDir.Text"));
             Fill(s, "Shells", "/etc/shells");

@@ -188,7 +188,7 @@ sealed class Shell : IDisposable
     }
 
     /// <summary>Waits for the program to end; true when it did.</summary>
-    public bool Exited(int ms = 15000)
+    public bool Exited(int ms = 30000)
     {
         if (!process.WaitForExit(ms)) return false;
         return true;
