@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
@@ -97,15 +96,7 @@ namespace Start_Shell_2011
             if (lvwRecords.SelectedItems.Count == 0) return;
             int id = (int)lvwRecords.SelectedItems[0].Tag;
             // пароль на администрирование
-            if (frmMain.set2)
-            {
-                password f = new password("input");
-                f.Tag = frmMain.pass2;
-                f.Text = "Ввод пароля на администрирование";
-                bool ok = f.ShowDialog() == DialogResult.OK;
-                f.Dispose();
-                if (!ok) return;
-            }
+            if (!Program.querypass(frmMain.pass2, frmMain.set2, "Ввод пароля на администрирование")) return;
             if (ledit)
             {
                 addnew f = new addnew(frmMain.pass1, frmMain.set1);
@@ -115,21 +106,9 @@ namespace Start_Shell_2011
             }
             else if (MessageBoxExt.Show("Удалить выбранную запись?", "Удаление", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                if (new DataLoader().Delete(id)) writelog(DateTime.Now + " delete record");
+                if (new DataLoader().Delete(id)) Program.writelog(DateTime.Now + " delete record");
                 fill();
             }
-        }
-
-        //запись в журнал, как frmMain.writelog
-        private static void writelog(string wstr)
-        {
-            try
-            {
-                StreamWriter log = new StreamWriter("log.txt", true);
-                log.WriteLine(Program.encode(wstr, 56));
-                log.Close();
-            }
-            catch { }
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -185,7 +185,7 @@ namespace Start_Shell_2011
   
         }
 
-        private static void writelog(string wstr) {
+        internal static void writelog(string wstr) {
             try {
                 StreamWriter sw = new StreamWriter("log.txt", true);
                 sw.WriteLine(encode(wstr,(short)56));
@@ -193,7 +193,7 @@ namespace Start_Shell_2011
             } catch { }
         }
 
-        private static bool querypass(string ps, bool st, string txt) {
+        internal static bool querypass(string ps, bool st, string txt) {
             if (!st) return true;
             password f = new password("input");
             f.Tag = ps;

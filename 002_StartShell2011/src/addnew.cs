@@ -230,15 +230,7 @@ namespace Start_Shell_2011
                 return;
             }
             // снять пароль с записи можно только по паролю на запуск
-            if (oldpass && !chkPass.Checked && lset)
-            {
-                password f = new password("input");
-                f.Tag = lpass;
-                f.Text = "Ввод пароля на запуск приложений";
-                bool ok = f.ShowDialog() == DialogResult.OK;
-                f.Dispose();
-                if (!ok) return;
-            }
+            if (oldpass && !chkPass.Checked && !Program.querypass(lpass, lset, "Ввод пароля на запуск приложений")) return;
             string type = types[cmbType.SelectedIndex];
             string exe = txtDir.Text.Trim();
             string categ = cmbCateg.Text.Trim() == "" ? "По умолчанию" : cmbCateg.Text.Trim();
