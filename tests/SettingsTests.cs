@@ -1,8 +1,9 @@
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
-/// <summary>Issue 8: options, layout, security, SPL, tip of the day, about, activation.</summary>
+/// <summary>Issue 8: options, layout, security, SPL, gadget, tip of the day, about, activation.</summary>
 public class SettingsTests
 {
     [Fact]
@@ -109,6 +110,40 @@ public class SettingsTests
             s.Trial();
             Assert.Equal("2", s.Get("splsettings", "lstSlots.Items.Count"));
             Assert.Equal("splsettings", s.Do("forms"));
+        }
+    }
+
+    [Fact]
+    public void GadgetIsInstalledIntoTheSidebarWithTheChosenRecordsIdsAndNeedsTheSidebar()
+    {
+        string dir = Shell.WithCatalogue(BrowseTests.Catalogue);
+        foreach (string id in new[] { "1", "5" })
+            using (var icon = File.Create(Path.Combine(dir, "icons", id + ".ico")))
+                System.Drawing.SystemIcons.Application.Save(icon);
+        string gadget = Path.Combine(dir, "Windows Sidebar", "Gadgets", "GSPL2.gadget");
+        using (var s = new Shell(dir, null, "\\optionsgspl"))
+        {
+            s.Trial();
+            Assert.Equal("4", s.Get("gadgetsettings", "lvwList1.Items.Count"));
+            s.Do("set", "gadgetsettings", "lvwList1.Items[3].Selected", "True");
+            s.Click("gadgetsettings", "btnR");
+            s.Do("set", "gadgetsettings", "lvwList1.Items[2].Selected", "True");
+            s.Click("gadgetsettings", "btnR");
+            s.Do("press", "gadgetsettings", "btnSave");
+            Assert.True(s.Exited());
+        }
+        Assert.True(File.Exists(Path.Combine(gadget, "gadget.xml")));
+        Assert.Equal(new[] { "Truth", "5", "images\\custom\\icon0.png", "Shell", "1", "images\\custom\\icon1.png" }, File.ReadAllLines(Path.Combine(gadget, "custom.txt")));
+        Assert.Equal(new[] { "icon0.png", "icon1.png" }, Directory.GetFiles(Path.Combine(gadget, "images", "custom")).Select(Path.GetFileName).OrderBy(f => f));
+        Assert.Equal("need_update", File.ReadAllText(Path.Combine(gadget, "update.dat")).Trim());
+        File.Delete(Path.Combine(dir, "Windows Sidebar", "sidebar.exe"));
+        using (var s = new Shell(dir).Start(first: false))
+        {
+            s.Do("key", "frmMain", "Control, G");
+            Assert.Equal("В вашей системе не установлен Windows Sidebar!", s.Get("msgbox", "lblText.Text"));
+            s.Answer("OK");
+            Thread.Sleep(1000);
+            Assert.Equal("0", s.Do("count", "gadgetsettings"));
         }
     }
 

@@ -109,8 +109,8 @@ sealed class Shell : IDisposable
         Directory.CreateDirectory(to);
         foreach (string f in Directory.GetFiles(from))
             File.Copy(f, Path.Combine(to, Path.GetFileName(f)));
-        foreach (string d in new[] { "config", "sounds", "tips" })
-            if (Directory.Exists(Path.Combine(from, d))) Copy(Path.Combine(from, d), Path.Combine(to, d));
+        foreach (string d in Directory.GetDirectories(from))
+            Copy(d, Path.Combine(to, Path.GetFileName(d)));
     }
 
     /// <summary>One command to the Driver; its answer, or the test fails with the error.</summary>

@@ -116,13 +116,13 @@ namespace Start_Shell_2011
 
             foreach (string f in Directory.GetFiles(src))
             {
-                if (File.Exists(dest + @"\" + f.Split(@"\".ToCharArray())[f.Split(@"\".ToCharArray()).Length - 1]))
-                    File.Delete(dest + @"\" + f.Split(@"\".ToCharArray())[f.Split(@"\".ToCharArray()).Length - 1]);
-                File.Copy(f, dest + @"\" + f.Split(@"\".ToCharArray())[f.Split(@"\".ToCharArray()).Length - 1]);
+                if (File.Exists(dest + "/" + f.Split(@"\/".ToCharArray())[f.Split(@"\/".ToCharArray()).Length - 1]))
+                    File.Delete(dest + "/" + f.Split(@"\/".ToCharArray())[f.Split(@"\/".ToCharArray()).Length - 1]);
+                File.Copy(f, dest + "/" + f.Split(@"\/".ToCharArray())[f.Split(@"\/".ToCharArray()).Length - 1]);
             }
 
             foreach (string d in Directory.GetDirectories(src))
-                CopyDir(d, dest + @"\" + d.Split(@"\".ToCharArray())[d.Split(@"\".ToCharArray()).Length - 1]);
+                CopyDir(d, dest + "/" + d.Split(@"\/".ToCharArray())[d.Split(@"\/".ToCharArray()).Length - 1]);
 
         }
 

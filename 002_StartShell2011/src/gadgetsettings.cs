@@ -47,36 +47,36 @@ namespace Start_Shell_2011
                     lblInfo.ForeColor = Color.Olive;
                     break;
             }
-            if (Environment.OSVersion.Version.Major < 6)
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major < 6)
             {
                 MessageBoxExt.Show("Гаджет GSPL доступен только для Windows Vista/7 и выше", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // Setting DialogResult closes the modal dialog only after Load returns. The checks
                 // below still run.
                 DialogResult = System.Windows.Forms.DialogResult.OK;
             }
-            if (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Windows Sidebar\\sidebar.exe"))
+            if (!File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/sidebar.exe")))
             {
                 MessageBoxExt.Show("В вашей системе не установлен Windows Sidebar!", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 DialogResult = System.Windows.Forms.DialogResult.OK;
             }
 
             // Проверка наличия гаджета
-            if (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Windows Sidebar\\Gadgets\\GSPL2.gadget\\gadget.xml"))
+            if (!File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/gadget.xml")))
             {
                 // The "gadget" folder is copied relative to the working directory into Program
                 // Files, which needs write access there.
                 try
                 {
-                    Program.CopyDir("gadget", Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Windows Sidebar\\Gadgets\\GSPL2.gadget");
+                    Program.CopyDir("gadget", Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget"));
                 }
                 catch
                 {
                     MessageBoxExt.Show("Ошибка при установке гаджета", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Windows Sidebar\\Gadgets\\GSPL2.gadget\\gadget.xml"))
+                    if (File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/gadget.xml")))
                     {
                         // Deleting gadget.xml after a failed copy makes the next opening treat the
                         // gadget as missing and try the install again.
-                        File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Windows Sidebar\\Gadgets\\GSPL2.gadget\\gadget.xml");
+                        File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/gadget.xml"));
                     }
                     DialogResult = System.Windows.Forms.DialogResult.OK;
                 }
@@ -107,9 +107,9 @@ namespace Start_Shell_2011
                 int col = 0;
                 // A missing slot file is created empty, so the gadget and the save step always
                 // find it.
-                if (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Windows Sidebar\\Gadgets\\GSPL2.gadget\\custom.txt"))
+                if (!File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/custom.txt")))
                 {
-                    File.Create(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Windows Sidebar\\Gadgets\\GSPL2.gadget\\custom.txt").Close();
+                    File.Create(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/custom.txt")).Close();
                 }
                 else
                 {
@@ -117,7 +117,7 @@ namespace Start_Shell_2011
                     // path), as written by btnSave_Click. Only the middle line is read here. The
                     // title and icon are looked up again in the catalogue so they follow its
                     // current data.
-                    StreamReader fg = new StreamReader(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Windows Sidebar\\Gadgets\\GSPL2.gadget\\custom.txt");
+                    StreamReader fg = new StreamReader(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/custom.txt"));
                     while (!fg.EndOfStream)
                     {
                         fg.ReadLine();
@@ -325,12 +325,12 @@ namespace Start_Shell_2011
             {
                 // Old PNGs are removed first so that a slot cleared since the last save leaves no
                 // stale icon behind in the gadget folder.
-                foreach (string fHeader in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Windows Sidebar\\Gadgets\\GSPL2.gadget\\images\\custom"))
+                foreach (string fHeader in Directory.GetFiles(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/images/custom")))
                 {
                     File.Delete(fHeader);
                 }
                 // The slot file is rewritten from scratch with only the filled slots.
-                fo = new StreamWriter(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Windows Sidebar\\Gadgets\\GSPL2.gadget\\custom.txt");
+                fo = new StreamWriter(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/custom.txt"));
                 int i;
                 for (i = 0; i <= 3; i++)
                 {
@@ -345,13 +345,13 @@ namespace Start_Shell_2011
                         // The gadget gets a 48-pixel icon saved as PNG, while the dialog previews
                         // use 64 pixels.
                         Bitmap someIcon = IconSelect.GetIcon(rec[i].icon, 48).ToBitmap();
-                        someIcon.Save(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Windows Sidebar\\Gadgets\\GSPL2.gadget\\images\\custom\\icon" + Convert.ToString(i) + ".png");
+                        someIcon.Save(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/images/custom/icon") + Convert.ToString(i) + ".png");
                     }
                 }
                 fo.Close();
 
                 // Синхронизируем информацию
-                fo = new StreamWriter(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Windows Sidebar\\Gadgets\\GSPL2.gadget\\update.dat");
+                fo = new StreamWriter(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/update.dat"));
                 fo.WriteLine("need_update");
                 fo.Close();
 
