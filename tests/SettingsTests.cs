@@ -90,6 +90,21 @@ public class SettingsTests
     }
 
     [Fact]
+    public void ARefusedStartPasswordEndsTheProgramWithoutTheTipOfTheDay()
+    {
+        string dir = Shell.WithCatalogue();
+        Shell.Passwords(dir, "", "", "start");
+        using (var s = new Shell(dir))
+        {
+            s.Trial();
+            s.Do("press", "password", "btnClose");
+            Thread.Sleep(1000);
+            Assert.Equal("0", s.Do("count", "tipofday"));
+            Assert.True(s.Exited());
+        }
+    }
+
+    [Fact]
     public void SplSlotsChosenInTheDialogAreSavedWithTheRecordsIds()
     {
         string dir;

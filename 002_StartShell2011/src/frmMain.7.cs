@@ -471,10 +471,12 @@ namespace Start_Shell_2011
             }
             catch { }
 
-            // When the startup password is refused, exitevent is called but loading carries on
-            // below.
+            // When the startup password is refused, the program exits and loading stops here.
             if (!querypass(pass3, set3, "Ввод пароля на запуск Start Shell"))
+            {
                 this.exitevent();
+                return;
+            }
 
             // делаем окно активным
             this.TopMost = true;
