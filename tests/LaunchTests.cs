@@ -9,7 +9,7 @@ public class LaunchTests
         string dir = Shell.NewFolder();
         tool = Shell.Script(dir + ".tools", "run.sh");
         string d = Shell.WithCatalogue(
-            "1|apps|Tool|Система||" + tool + "|-a -b|icons/1.ico|true|False",
+            "1|apps|Tool|Система||" + tool + "|-a b/c|icons/1.ico|true|False",
             "2|apps|Locked|Система||" + tool + "|locked|icons/2.ico|true|True");
         return d;
     }
@@ -25,7 +25,7 @@ public class LaunchTests
             s.Click("frmMain", "llbProgs");
             s.Do("set", "frmMain", "lvwBrowse.Items[0].Selected", "True");
             s.Do("raise", "frmMain", "lvwBrowse", "ItemActivate");
-            Assert.Equal(new[] { Path.GetDirectoryName(tool) + " -a -b" }, Shell.Runs(tool));
+            Assert.Equal(new[] { Path.GetDirectoryName(tool) + " -a b/c" }, Shell.Runs(tool));
             s.Click("frmMain", "biOpen");
             Assert.Equal(2, Shell.Runs(tool, 2).Length);
             s.Do("set", "frmMain", "lvwBrowse.Items[0].Selected", "False");
@@ -71,7 +71,7 @@ public class LaunchTests
         {
             s.Trial();
             Assert.True(s.Exited());
-            Assert.Equal(new[] { Path.GetDirectoryName(tool) + " -a -b" }, Shell.Runs(tool));
+            Assert.Equal(new[] { Path.GetDirectoryName(tool) + " -a b/c" }, Shell.Runs(tool));
         }
         using (var s = new Shell(dir, null, "\\run", "2"))
         {

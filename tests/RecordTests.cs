@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 /// <summary>Issue 6: adding, editing and deleting records.</summary>
@@ -148,6 +149,33 @@ public class RecordTests
             s.Answer("Yes");
             Assert.Equal(new[] { "2 apps List", "4 apps Dead", "6 dirs Temp" }, s.Records().Where(r => r[0] != '3'));
             Assert.Equal(4, s.Log().Count(l => l.EndsWith(" delete record")));
+        }
+    }
+
+    [Fact]
+    public void DeletingAnAppOffersTheUninstallerRegisteredForItsFolderAndNoneForAProgramWithNoFolder()
+    {
+        string dir = Shell.WithCatalogue(
+            "1|apps|Other|Система||/opt/other/other.exe||icons/1.ico|true|False",
+            "2|apps|Notepad|Система||notepad.exe||icons/2.ico|true|False");
+        string user = Directory.CreateDirectory(dir + ".user").FullName;
+        string key = Directory.CreateDirectory(Path.Combine(user, "registry/LocalMachine/software/microsoft/windows/currentversion/uninstall/other")).FullName;
+        File.WriteAllText(Path.Combine(key, "values.xml"), "<values>\n<value name=\"InstallLocation\" type=\"string\">/opt/other</value>\n"
+            + "<value name=\"UninstallString\" type=\"string\">C:\\Other\\unins000.exe</value>\n</values>");
+        using (var s = new Shell(dir, user).Start(first: false))
+        {
+            s.Click("frmMain", "llbProgs");
+            s.Do("set", "frmMain", "lvwBrowse.Items[1].Selected", "True");
+            s.Click("frmMain", "biDelete");
+            s.Answer("Yes");
+            Thread.Sleep(1000);
+            Assert.Equal("0", s.Do("count", "msgbox"));
+            s.Do("set", "frmMain", "lvwBrowse.Items[0].Selected", "True");
+            s.Click("frmMain", "biDelete");
+            s.Answer("Yes");
+            Assert.Equal("Удалить данное приложение из системы?", s.Get("msgbox", "lblText.Text"));
+            s.Answer("No");
+            Assert.Empty(s.Records());
         }
     }
 }

@@ -9,8 +9,8 @@ using Xunit;
 
 /// <summary>
 /// The program started for a test: a fresh copy of its folder (or a given one), a user of its own
-/// (XDG_CONFIG_HOME is Mono's ApplicationData, where the trial counter lives), and the Driver's
-/// commands to its windows.
+/// (XDG_CONFIG_HOME is Mono's ApplicationData, where the trial counter lives) with a machine
+/// registry of its own (MONO_REGISTRY_PATH), and the Driver's commands to its windows.
 /// </summary>
 sealed class Shell : IDisposable
 {
@@ -32,6 +32,7 @@ sealed class Shell : IDisposable
             WorkingDirectory = Dir,
         };
         psi.EnvironmentVariables["XDG_CONFIG_HOME"] = User;
+        psi.EnvironmentVariables["MONO_REGISTRY_PATH"] = Path.Combine(User, "registry");
         psi.EnvironmentVariables["PATH"] = Path.Combine(Dir, "bin") + ":" + psi.EnvironmentVariables["PATH"];
         process = Process.Start(psi);
     }

@@ -13,21 +13,26 @@ namespace Start_Shell_2011
 
 		public static void SaveSettings(object o, string filexml)
 		{
+			StreamWriter streamWriter = null;
 			try
 			{
 				// The serializer is built for the object's runtime type, so subclasses are written
 				// with all their fields. A null object throws, and the error is reported through
 				// the catch below.
 				XmlSerializer xmlSerializer = new XmlSerializer(o.GetType());
-				// StreamWriter creates the file or overwrites it. If Serialize throws, Close is
-				// skipped and the file can stay open.
-				StreamWriter streamWriter = new StreamWriter(filexml);
+				// StreamWriter creates the file or overwrites it. If Serialize throws, the file is
+				// closed below, as far as it was written.
+				streamWriter = new StreamWriter(filexml);
 				xmlSerializer.Serialize(streamWriter, o);
 				streamWriter.Close();
 			}
 			catch (Exception ex)
 			{
 				MessageBoxExt.Show(ex.Message, "Ошибка !", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			}
+			finally
+			{
+				if (streamWriter != null) streamWriter.Close();
 			}
 		}
 
@@ -37,16 +42,21 @@ namespace Start_Shell_2011
 		/// </summary>
 		public static void LoadSettings(ref Options o, string filexml)
 		{
+			FileStream fileStream = null;
 			try
 			{
 				XmlSerializer xmlSerializer = new XmlSerializer(typeof(Options));
-				FileStream fileStream = new FileStream(filexml, FileMode.Open);
+				fileStream = new FileStream(filexml, FileMode.Open);
 				o = (Options)xmlSerializer.Deserialize(fileStream);
 				fileStream.Close();
 			}
 			catch (Exception ex)
 			{
 				MessageBoxExt.Show(ex.Message, "Ошибка !", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			}
+			finally
+			{
+				if (fileStream != null) fileStream.Close();
 			}
 		}
 	}

@@ -221,8 +221,8 @@ namespace Start_Shell_2011
             try
             {
                 // The values must follow the order in which the columns were added. The null for
-                // id lets AutoIncrement assign a new key.
-                dsData.Tables[0].Rows.Add(new Object[] { null,type,title,categ,developer,exe,param,ico,show,pass });
+                // id lets AutoIncrement assign a new key, which is returned.
+                IdentField = (int)dsData.Tables[0].Rows.Add(new Object[] { null,type,title,categ,developer,exe,param,ico,show,pass })["id"];
                 dsData.WriteXml("data.xml");
 
                 return IdentField;
@@ -241,7 +241,7 @@ namespace Start_Shell_2011
             {
                 // Same column order as the other overload; id is left null so AutoIncrement fills
                 // it in.
-                dsData.Tables[0].Rows.Add(new Object[] { null, rec.type, rec.title, rec.categ, rec.developer, rec.exedir, rec.param, rec.icodir, rec.show, rec.pass });
+                IdentField = (int)dsData.Tables[0].Rows.Add(new Object[] { null, rec.type, rec.title, rec.categ, rec.developer, rec.exedir, rec.param, rec.icodir, rec.show, rec.pass })["id"];
                 dsData.WriteXml("data.xml");
 
                 return IdentField;

@@ -128,7 +128,8 @@ namespace Start_Shell_2011
 
         public static void EncryptFile(string inputFile, string outputFile)
         {
-            
+            FileStream fsCrypt = null, fsIn = null;
+            CryptoStream cs = null;
             try
             {
 
@@ -140,10 +141,10 @@ namespace Start_Shell_2011
                     byte[] key = UE.GetBytes(password);
 
                     string cryptFile = outputFile;
-                    FileStream fsCrypt = new FileStream(cryptFile, FileMode.Create);
+                    fsCrypt = new FileStream(cryptFile, FileMode.Create);
                     RijndaelManaged RMCrypto = new RijndaelManaged();
-                    CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateEncryptor(key, key), CryptoStreamMode.Write);
-                    FileStream fsIn = new FileStream(inputFile, FileMode.Open);
+                    cs = new CryptoStream(fsCrypt, RMCrypto.CreateEncryptor(key, key), CryptoStreamMode.Write);
+                    fsIn = new FileStream(inputFile, FileMode.Open);
 
                     int data;
                     while ((data = fsIn.ReadByte()) != -1)
@@ -159,6 +160,12 @@ namespace Start_Shell_2011
             {
                 MessageBox.Show("Encryption failed!", "Error");
             }
+            finally
+            {
+                try { fsIn.Close(); } catch { }
+                try { cs.Close(); } catch { }
+                try { fsCrypt.Close(); } catch { }
+            }
         }
 
         public static void DecryptFile(string inputFile, string outputFile)
@@ -170,19 +177,29 @@ namespace Start_Shell_2011
             UnicodeEncoding UE = new UnicodeEncoding();
             byte[] key = UE.GetBytes(password);
 
-            FileStream fsCrypt = new FileStream(inputFile, FileMode.Open);
-            RijndaelManaged RMCrypto = new RijndaelManaged();
-            CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), CryptoStreamMode.Read);
-            FileStream fsOut = new FileStream(outputFile, FileMode.Create);
+            FileStream fsCrypt = null, fsOut = null;
+            CryptoStream cs = null;
+            try
+            {
+                fsCrypt = new FileStream(inputFile, FileMode.Open);
+                RijndaelManaged RMCrypto = new RijndaelManaged();
+                cs = new CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), CryptoStreamMode.Read);
+                fsOut = new FileStream(outputFile, FileMode.Create);
 
-            int data;
-            while ((data = cs.ReadByte()) != -1)
-                fsOut.WriteByte((byte)data);
+                int data;
+                while ((data = cs.ReadByte()) != -1)
+                    fsOut.WriteByte((byte)data);
 
-            fsOut.Close();
-            cs.Close();
-            fsCrypt.Close();
-  
+                fsOut.Close();
+                cs.Close();
+                fsCrypt.Close();
+            }
+            finally
+            {
+                try { fsOut.Close(); } catch { }
+                try { cs.Close(); } catch { }
+                try { fsCrypt.Close(); } catch { }
+            }
         }
 
         internal static void writelog(string wstr) {
@@ -199,7 +216,7 @@ namespace Start_Shell_2011
             f.Tag = ps;
             f.TopMost = true;
             f.Text = txt;
-            if (f.ShowDialog() == DialogResult.OK) return true;
+            if (f.ShowDialog() == DialogResult.OK) { f.Dispose(); return true; }
             else { 
                 f.Dispose();
                 return false;
@@ -580,19 +597,19 @@ namespace Start_Shell_2011
                                                             else
                                                             if (args[0].ToLower() == "\\files") Application.Run(new splash("files"));
                                                                 else
-                                                                    if (args[0].ToLower().Substring(args[0].Length - 4, 4) == "stap")
+                                                                    if (args[0].ToLower().EndsWith("stap", StringComparison.Ordinal))
                                                                         Application.Run(new splash("apps"));
                                                                     else
-                                                                        if (args[0].ToLower().Substring(args[0].Length - 4, 4) == "stgm")
+                                                                        if (args[0].ToLower().EndsWith("stgm", StringComparison.Ordinal))
                                                                             Application.Run(new splash("games"));
                                                                         else
-                                                                            if (args[0].ToLower().Substring(args[0].Length - 4, 4) == "stfl")
+                                                                            if (args[0].ToLower().EndsWith("stfl", StringComparison.Ordinal))
                                                                                 Application.Run(new splash("dirs"));
                                                                             else
-                                                                                if (args[0].ToLower().Substring(args[0].Length - 4, 4) == "stfs")
+                                                                                if (args[0].ToLower().EndsWith("stfs", StringComparison.Ordinal))
                                                                                     Application.Run(new splash("files"));
                                                                                 else
-                                                                                    if (args[0].ToLower().Substring(args[0].Length - 3, 3) == "stb")
+                                                                                    if (args[0].ToLower().EndsWith("stb", StringComparison.Ordinal))
                                                                                     {
                                                                                         if (!querypass(padmp, padms, "Ввод пароля на администрирование")) return;
                                                                                         if (MessageBox.Show("Восстановить БД из файла?", "Восстановление", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

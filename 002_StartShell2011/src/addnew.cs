@@ -248,16 +248,14 @@ namespace Start_Shell_2011
             }
             else
             {
-                dl.AddRecord(type, txtTitle.Text.Trim(), categ, txtDev.Text.Trim(), exe, txtParam.Text, ico, chkShow.Checked, chkPass.Checked);
-                // AddRecord всегда возвращает 0: id новой записи - наибольший в каталоге
-                DataLoader dl2 = new DataLoader();
-                if (dl2.Count <= dl.Count)
+                // AddRecord возвращает id новой записи, 0 - запись не сохранена
+                long id = dl.AddRecord(type, txtTitle.Text.Trim(), categ, txtDev.Text.Trim(), exe, txtParam.Text, ico, chkShow.Checked, chkPass.Checked);
+                if (id == 0)
                 {
                     MessageBoxExt.Show("Не удалось сохранить запись.", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                for (int i = 0; i < dl2.Count; i++)
-                    if (dl2.Row(i).id > curid) curid = dl2.Row(i).id;
+                curid = (int)id;
             }
             Tag = curid;
             Program.lastcat = type;

@@ -21,6 +21,7 @@ namespace Start_Shell_2011 {
             frm.Text = txt;
             if (frm.ShowDialog() == DialogResult.OK)
             {
+                frm.Dispose();
                 return true;
             }
             else

@@ -591,7 +591,8 @@ namespace Start_Shell_2011
 						{
 							// Column 4 holds the icon path; any failure loading it falls back to
 							// the error icon at 48 pixels.
-							picCurPic.Image = (Image)IconSelect.GetIcon(lvwBrowse.Items[lvwBrowse.SelectedItems[0].Index].SubItems[4].Text,48).ToBitmap();
+							using (Icon ico = IconSelect.GetIcon(lvwBrowse.Items[lvwBrowse.SelectedItems[0].Index].SubItems[4].Text,48))
+								picCurPic.Image = (Image)ico.ToBitmap();
 						}
 						catch
 						{
@@ -608,9 +609,8 @@ namespace Start_Shell_2011
 					}
 					lblicateg.Text = lvwBrowse.Items[lvwBrowse.SelectedItems[0].Index].SubItems[1].Text;
 					lblidev.Text = lvwBrowse.Items[lvwBrowse.SelectedItems[0].Index].SubItems[2].Text;
-					// The password flag is compared here with "1", while item activation reads the
-					// same column with Convert.ToBoolean.
-					if(lvwBrowse.Items[lvwBrowse.SelectedItems[0].Index].SubItems[6].Text == "1")
+					// The password flag is read as item activation reads it, with Convert.ToBoolean.
+					if(Convert.ToBoolean(lvwBrowse.Items[lvwBrowse.SelectedItems[0].Index].SubItems[6].Text))
 					{
 						lblPass.Visible = true;
 					}

@@ -133,24 +133,27 @@ namespace Start_Shell_2011
                             //для картинок создать превьюшку
                             try
                             {
-                                Image mainImg = Image.FromFile(lvwBrowse.Items[i].SubItems[3].Text.Trim('|'));
-                                float width,height;
-                                width = mainImg.Size.Width;
-                                height = mainImg.Size.Height;
-                                if (width > height)
+                                // The picture is released once its thumbnail is made, so the file is not held.
+                                using (Image mainImg = Image.FromFile(lvwBrowse.Items[i].SubItems[3].Text.Trim('|')))
                                 {
-                                    // The longer side is scaled to the icon size and the aspect
-                                    // ratio is kept. At 64 px, an 800x600 picture becomes 64x48
-                                    // and a 600x800 picture becomes 48x64.
-                                    height = height * iml48.ImageSize.Height / width;
-                                    width = iml48.ImageSize.Height;
+                                    float width,height;
+                                    width = mainImg.Size.Width;
+                                    height = mainImg.Size.Height;
+                                    if (width > height)
+                                    {
+                                        // The longer side is scaled to the icon size and the aspect
+                                        // ratio is kept. At 64 px, an 800x600 picture becomes 64x48
+                                        // and a 600x800 picture becomes 48x64.
+                                        height = height * iml48.ImageSize.Height / width;
+                                        width = iml48.ImageSize.Height;
+                                    }
+                                    else
+                                    {
+                                        width = width * iml48.ImageSize.Height / height;
+                                        height = iml48.ImageSize.Height;
+                                    }
+                                    iml48.Images.Add(mainImg.GetThumbnailImage((int)width, (int)height, null, (IntPtr)0));
                                 }
-                                else
-                                {
-                                    width = width * iml48.ImageSize.Height / height;
-                                    height = iml48.ImageSize.Height;
-                                }
-                                iml48.Images.Add(mainImg.GetThumbnailImage((int)width, (int)height, null, (IntPtr)0));
                             }
                             catch
                             {

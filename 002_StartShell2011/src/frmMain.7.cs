@@ -26,11 +26,10 @@ namespace Start_Shell_2011
                 // tag marks a view that has no data to reload.
                 if (tcMain.SelectedTab == tiMy && lvwBrowse.Tag.ToString() != "st")
                     loaddata(lvwBrowse.Tag.ToString());
+                // The log line is written only when the database was restored.
+                writelog(System.DateTime.Now + " database restored");
             }
             restore.Dispose();
-
-            // The log line is written even when the restore dialog was cancelled.
-            writelog(System.DateTime.Now + " database restored");
         }
 
         private void llbRestore_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -90,115 +89,121 @@ namespace Start_Shell_2011
                         string stmp1 = "";
                         string stmp2 = "";
 
-                        while (reader.Read())
+                        // The file is closed even when a bad record ends the import.
+                        try
                         {
-                            if (reader.IsStartElement())
+                            while (reader.Read())
                             {
-                                if (!reader.IsEmptyElement)
+                                if (reader.IsStartElement())
                                 {
-                                    if (reader.Name == "record")
+                                    if (!reader.IsEmptyElement)
                                     {
-                                        sid = reader.GetAttribute("id");
-                                        // The record's id is the XOR key for all of its fields, so
-                                        // it has to be read before any child element is decoded. A
-                                        // non-numeric id or one outside the Int16 range makes
-                                        // Convert throw and ends the import.
-                                        did = Convert.ToInt16(sid);
-                                        stmp1 = decode(reader.GetAttribute("type"), did);
-                                        ir = new itemRec();
-                                        ir.type = stmp1;
-                                    }
-
-                                    // статус
-                                    if (reader.Name == "categ")
-                                    {
-                                        stmp2 = decode(reader.ReadString(), did);
-                                        ir.categ = stmp2;
-                                    }
-
-                                    // запуск
-                                    if (reader.Name == "exedir")
-                                    {
-                                        stmp2 = decode(reader.ReadString(), did);
-                                        // The stored launch value is "path|parameters". Anything
-                                        // after a second '|' is dropped.
-                                        ir.exedir = stmp2.Split('|')[0];
-                                        if (stmp2.Split('|').Length > 1)
-                                            ir.param = stmp2.Split('|')[1];
-                                        else
-                                            ir.param = "";
-                                    }
-
-                                    // показывать на главной
-                                    if (reader.Name == "show")
-                                    {
-                                        if (decode(reader.ReadString(), did) == "1")
-                                            ir.show = true;
-                                        else
-                                            ir.show = false;
-                                    }
-
-                                    // Steps past the text just consumed so the next sibling is
-                                    // tested on this same pass. That is why title, icodir,
-                                    // developer and pass are only recognised here, right after
-                                    // another element.
-                                    reader.Read();
-                                    if (reader.IsStartElement())
-                                    {
-                                        // наименование
-                                        if (reader.Name == "title")
+                                        if (reader.Name == "record")
                                         {
-                                            ir.title = decode(reader.ReadString(), did);
+                                            sid = reader.GetAttribute("id");
+                                            // The record's id is the XOR key for all of its fields, so
+                                            // it has to be read before any child element is decoded. A
+                                            // non-numeric id or one outside the Int16 range makes
+                                            // Convert throw and ends the import.
+                                            did = Convert.ToInt16(sid);
+                                            stmp1 = decode(reader.GetAttribute("type"), did);
+                                            ir = new itemRec();
+                                            ir.type = stmp1;
                                         }
 
-                                        // иконка
-                                        if (reader.Name == "icodir")
+                                        // статус
+                                        if (reader.Name == "categ")
                                         {
-                                            ir.icodir = decode(reader.ReadString(), did);
-                                            // The icon is copied from the old install's folder to
-                                            // the same relative path here, and only if that path
-                                            // does not already exist, so existing icons are never
-                                            // overwritten.
-                                            if (File.Exists(fbdImport.SelectedPath + "/" + ir.icodir) && !File.Exists(ir.icodir))
-                                                File.Copy(fbdImport.SelectedPath + "/" + ir.icodir, ir.icodir);
+                                            stmp2 = decode(reader.ReadString(), did);
+                                            ir.categ = stmp2;
                                         }
 
-                                        // разработчик
-                                        if (reader.Name == "developer")
+                                        // запуск
+                                        if (reader.Name == "exedir")
                                         {
-                                            ir.developer = decode(reader.ReadString(), did);
-                                        }
-
-                                        // пароль
-                                        if (reader.Name == "pass")
-                                        {
-                                            // Unreachable local targets are skipped. A path whose
-                                            // second character is not ':' counts as a non-local
-                                            // target such as a web address and is kept. The
-                                            // continue also skips reading the pass value.
-                                            if (!(File.Exists(ir.exedir) || (ir.exedir.Length > 1 && ir.exedir[1] != ':') || Directory.Exists(ir.exedir)))
-                                                continue;
-                                            if (decode(reader.ReadString(), did) == "1")
-                                                ir.pass = true;
+                                            stmp2 = decode(reader.ReadString(), did);
+                                            // The stored launch value is "path|parameters". Anything
+                                            // after a second '|' is dropped.
+                                            ir.exedir = stmp2.Split('|')[0];
+                                            if (stmp2.Split('|').Length > 1)
+                                                ir.param = stmp2.Split('|')[1];
                                             else
-                                                ir.pass = false;
+                                                ir.param = "";
+                                        }
 
-                                            // A record is added only when the pass element is
-                                            // reached, so the stored item gets whatever fields
-                                            // were read before it. An exedir already in the
-                                            // catalogue is not added twice.
-                                            if (!CheckUniqueDir(ir.exedir))
+                                        // показывать на главной
+                                        if (reader.Name == "show")
+                                        {
+                                            if (decode(reader.ReadString(), did) == "1")
+                                                ir.show = true;
+                                            else
+                                                ir.show = false;
+                                        }
+
+                                        // Steps past the text just consumed so the next sibling is
+                                        // tested on this same pass. That is why title, icodir,
+                                        // developer and pass are only recognised here, right after
+                                        // another element.
+                                        reader.Read();
+                                        if (reader.IsStartElement())
+                                        {
+                                            // наименование
+                                            if (reader.Name == "title")
                                             {
-                                                i2++;
-                                                dl.AddRecord(ir);
+                                                ir.title = decode(reader.ReadString(), did);
+                                            }
+
+                                            // иконка
+                                            if (reader.Name == "icodir")
+                                            {
+                                                ir.icodir = decode(reader.ReadString(), did);
+                                                // The icon is copied from the old install's folder to
+                                                // the same relative path here, and only if that path
+                                                // does not already exist, so existing icons are never
+                                                // overwritten.
+                                                if (File.Exists(fbdImport.SelectedPath + "/" + ir.icodir) && !File.Exists(ir.icodir))
+                                                    File.Copy(fbdImport.SelectedPath + "/" + ir.icodir, ir.icodir);
+                                            }
+
+                                            // разработчик
+                                            if (reader.Name == "developer")
+                                            {
+                                                ir.developer = decode(reader.ReadString(), did);
+                                            }
+
+                                            // пароль
+                                            if (reader.Name == "pass")
+                                            {
+                                                // Unreachable local targets are skipped. A path whose
+                                                // second character is not ':' counts as a non-local
+                                                // target such as a web address and is kept. The
+                                                // continue also skips reading the pass value.
+                                                if (!(File.Exists(ir.exedir) || (ir.exedir.Length > 1 && ir.exedir[1] != ':') || Directory.Exists(ir.exedir)))
+                                                    continue;
+                                                if (decode(reader.ReadString(), did) == "1")
+                                                    ir.pass = true;
+                                                else
+                                                    ir.pass = false;
+
+                                                // A record is added only when the pass element is
+                                                // reached, so the stored item gets whatever fields
+                                                // were read before it. An exedir already in the
+                                                // catalogue is not added twice.
+                                                if (!CheckUniqueDir(ir.exedir))
+                                                {
+                                                    i2++;
+                                                    dl.AddRecord(ir);
+                                                }
                                             }
                                         }
                                     }
                                 }
                             }
                         }
-
-                        reader.Close();
+                        finally
+                        {
+                            reader.Close();
+                        }
 
                         MessageBoxExt.Show("Импортирование проведено успешно!\nВсего импортировано " + i2.ToString() +
                             " записей", "Импорт БД", MessageBoxIcon.Information);
@@ -261,14 +266,13 @@ namespace Start_Shell_2011
 
                     try
                     {
-                        sw = new StreamWriter("search.dat", true);
+                        sw = new StreamWriter("search.dat", false);
                     }
                     catch { }
 
                     try
                     {
-                        // The file is opened for append, but the whole list is written each time,
-                        // so earlier entries are repeated in search.dat.
+                        // The file is rewritten with the whole list, so each term is kept once.
                         for (int i = 0; i < cbiSearch.Items.Count; i++)
                         {
                             sw.WriteLine(cbiSearch.Items[i].ToString());
@@ -436,6 +440,8 @@ namespace Start_Shell_2011
                     if (dl.Row(i).exedir.Length > 1 && dl.Row(i).exedir[1] == ':')
                     {
                         dl.Delete(dl.Row(i).id);
+                        // иконка удаленной записи больше не нужна
+                        lv1.Items.RemoveAt(lv1.Items.Count - 1);
                     }
             }
 

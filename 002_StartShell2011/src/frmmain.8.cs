@@ -205,7 +205,8 @@ namespace Start_Shell_2011
             string filepath = cmdline;
             int num1 = 0;
             // Cuts the command line back to its folder, e.g. "C:\Games\X\x.exe" gives
-            // "C:\Games\X". With no backslash, num1 stays 0 and filepath becomes empty.
+            // "C:\Games\X". With no separator, num1 stays 0 and filepath becomes empty: a
+            // program with no folder has no uninstaller to find, so nothing is searched then.
             for (int p = filepath.Length - 1; p >= 0; p--)
             {
                 if (filepath[p] == '\\' || filepath[p] == '/')
@@ -223,7 +224,7 @@ namespace Start_Shell_2011
             bool f = false;
             RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Uninstall");
             // Outside Windows (Mono) the key may not exist: then only the folder is searched.
-            foreach (string s in rk == null ? new string[0] : rk.GetSubKeyNames())
+            foreach (string s in rk == null || filepath == "" ? new string[0] : rk.GetSubKeyNames())
             {
                 // Registry.GetValue returns the "" default when a subkey lacks the value, so
                 // ToString does not see null for an existing subkey.
@@ -237,7 +238,7 @@ namespace Start_Shell_2011
                     break;
                 }
             }
-            if (!f)
+            if (!f && filepath != "")
             {
                 if (File.Exists(filepath + "\\uninst32.exe"))
                 {

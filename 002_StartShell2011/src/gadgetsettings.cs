@@ -50,14 +50,16 @@ namespace Start_Shell_2011
             if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major < 6)
             {
                 MessageBoxExt.Show("Гаджет GSPL доступен только для Windows Vista/7 и выше", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // Setting DialogResult closes the modal dialog only after Load returns. The checks
-                // below still run.
+                // Setting DialogResult closes the modal dialog only after Load returns, so Load
+                // returns here without installing or loading anything.
                 DialogResult = System.Windows.Forms.DialogResult.OK;
+                return;
             }
             if (!File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/sidebar.exe")))
             {
                 MessageBoxExt.Show("В вашей системе не установлен Windows Sidebar!", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 DialogResult = System.Windows.Forms.DialogResult.OK;
+                return;
             }
 
             // Проверка наличия гаджета
@@ -344,8 +346,9 @@ namespace Start_Shell_2011
                         fo.WriteLine("images\\custom\\icon" + Convert.ToString(i) + ".png");
                         // The gadget gets a 48-pixel icon saved as PNG, while the dialog previews
                         // use 64 pixels.
-                        Bitmap someIcon = IconSelect.GetIcon(rec[i].icon, 48).ToBitmap();
-                        someIcon.Save(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/images/custom/icon") + Convert.ToString(i) + ".png");
+                        using (Icon ico = IconSelect.GetIcon(rec[i].icon, 48))
+                        using (Bitmap someIcon = ico.ToBitmap())
+                            someIcon.Save(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/images/custom/icon") + Convert.ToString(i) + ".png");
                     }
                 }
                 fo.Close();
@@ -363,6 +366,8 @@ namespace Start_Shell_2011
             }
             catch (Exception ex)
             {
+                // The slot file is closed as far as it was written.
+                if (fo != null) fo.Close();
                 MessageBoxExt.Show(ex.Message, "Ошибка !", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             Cursor = Cursors.Default;

@@ -368,7 +368,6 @@ namespace Start_Shell_2011
                     btnCancel3.Enabled = true;              //Кнопку "Удалить пароль" делаем активной
                     grpSTS.Text = "Пароль на запуск Start Shell (Вкл)"; 
                 }
-                acc = true;
             }
 
             catch (Exception exc)
@@ -390,6 +389,7 @@ namespace Start_Shell_2011
                     MessageBoxExt.Show(exc.Message, "Ошибка !", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 
+                acc = true;                                 //Чтение закончено, даже без файла настроек
                 Cursor = Cursors.Default;
             }
         }
