@@ -82,6 +82,7 @@ namespace Start_Shell_2011
             // for all users
             RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run\\", true);
             key.SetValue(progName, progPath);
+            key.Close();
         }
  
         // Delete from Windows Registry
