@@ -71,8 +71,8 @@ public class UpkeepTests
         {
             s.Trial();
             s.Password("admin");
-            s.Click("MessageBoxForm", "AcceptButton");       // Восстановить БД из файла? Yes
-            s.Click("MessageBoxForm", "AcceptButton");       // База данных восстановлена успешно
+            s.Do("press", "MessageBoxForm", "AcceptButton");       // Восстановить БД из файла? Yes
+            s.Do("press", "MessageBoxForm", "AcceptButton");       // База данных восстановлена успешно
             Assert.True(s.Exited());
             Assert.Contains("5 games Truth", s.Records());
         }
