@@ -13,7 +13,7 @@ namespace Start_Shell_2011
     public class restore : DevComponents.DotNetBar.Office2007Form
     {
         /// <summary>
-        /// Ключ, которым copyres (frmMain.6.cs) шифрует резервную копию.
+        /// Ключ, которым copyres (frmMain.Records.cs) шифрует резервную копию.
         /// </summary>
         private const string KEY = "BACKUP_KEY_PLACEHOLDER";
 
