@@ -92,7 +92,7 @@ namespace Start_Shell_2011
         //изменить или удалить выбранную запись
         private void btnAction_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
             if (lvwRecords.SelectedItems.Count == 0) return;
             int id = (int)lvwRecords.SelectedItems[0].Tag;
             // пароль на администрирование
@@ -113,7 +113,7 @@ namespace Start_Shell_2011
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
             Close();
         }
 

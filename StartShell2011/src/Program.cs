@@ -62,11 +62,11 @@ namespace Start_Shell_2011
         public static string curdir=null;    //Текущий каталог
         public static long ost = 0;          //Остаток дней
         //Звуки
-        public static SoundPlayer snp1 = null;
-        public static SoundPlayer snp2 = null;
-        public static SoundPlayer snp3 = null;
-        public static SoundPlayer snp4 = null;
-        public static SoundPlayer snp5 = null;
+        public static SoundPlayer logonSound = null;
+        public static SoundPlayer logoffSound = null;
+        public static SoundPlayer startSound = null;
+        public static SoundPlayer clickSound = null;
+        public static SoundPlayer listboxSound = null;
 
         public static short col= 0;          //Цвет области трея
         //Структура настроек
@@ -290,11 +290,11 @@ namespace Start_Shell_2011
             //Загрузка настроек
             ConfigLoader.LoadSettings(ref config,@"config/config2.dat");
 
-            snp1 = new SoundPlayer(@"sounds/logon.wav");
-            snp2 = new SoundPlayer(@"sounds/logoff.wav");
-            snp3 = new SoundPlayer(@"sounds/start.wav");
-            snp4 = new SoundPlayer(@"sounds/click.wav");
-            snp5 = new SoundPlayer(@"sounds/listbox.wav");
+            logonSound = new SoundPlayer(@"sounds/logon.wav");
+            logoffSound = new SoundPlayer(@"sounds/logoff.wav");
+            startSound = new SoundPlayer(@"sounds/start.wav");
+            clickSound = new SoundPlayer(@"sounds/click.wav");
+            listboxSound = new SoundPlayer(@"sounds/listbox.wav");
   
             string user = "", domain = "";
             StreamReader sr = null;

@@ -193,7 +193,7 @@ namespace Start_Shell_2011
         //обзор
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
             string sel = null;
             if (types[cmbType.SelectedIndex] == "dirs")
             {
@@ -216,7 +216,7 @@ namespace Start_Shell_2011
         //сохранить
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
             if (txtTitle.Text.Trim() == "")
             {
                 MessageBoxExt.Show("Введите название записи.", Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -267,7 +267,7 @@ namespace Start_Shell_2011
         //отмена: окно из командной строки (Application.Run) не модальное, его закрывает Close
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
             Close();
         }
 

@@ -15,7 +15,7 @@ namespace Start_Shell_2011
 	{
 		public void loaddata(string num)
 		{
-			if (Program.snd[2]) {Program.snp3.Play();}
+			if (Program.snd[2]) {Program.startSound.Play();}
 			
 			Cursor = Cursors.WaitCursor;
 
@@ -200,12 +200,12 @@ namespace Start_Shell_2011
 			runprocess("explorer",false);
 		}
 
-		private void llbMoveMaker_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		private void llbNotes_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			runprocess("stikynot",false);
 		}
 
-		private void llbAdressbook_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		private void llbSoundrec_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			runprocess("soundrecorder",false);
 		}
@@ -283,7 +283,7 @@ namespace Start_Shell_2011
 
 		private void lvwBrowse_ItemActivate(object sender, EventArgs e)
 		{
-			if(Program.snd[4]){Program.snp5.Play();}
+			if(Program.snd[4]){Program.listboxSound.Play();}
 			
 			if(lvwBrowse.Tag.ToString() != "st")
 			{

@@ -35,7 +35,7 @@ namespace Start_Shell_2011
         private void llbRestore_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Program.snd[2])
-                Program.snp3.Play();
+                Program.startSound.Play();
 
             restoredb();
         }
@@ -226,7 +226,7 @@ namespace Start_Shell_2011
         private void llbImport_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Program.snd[2])
-                Program.snp3.Play();
+                Program.startSound.Play();
 
             importdb();
         }
@@ -234,7 +234,7 @@ namespace Start_Shell_2011
         private void biSearch_Click(object sender, EventArgs e)
         {
             if (Program.snd[3])
-                Program.snp4.Play();
+                Program.clickSound.Play();
 
             // поиск записи
             string src = "";
@@ -362,7 +362,7 @@ namespace Start_Shell_2011
         private void cbiSearch_TextChanged(object sender, EventArgs e)
         {
             if (Program.snd[4])
-                Program.snp5.Play();
+                Program.listboxSound.Play();
 
             srcnt = 0;
         }
@@ -370,7 +370,7 @@ namespace Start_Shell_2011
         private void biJournal_Click(object sender, EventArgs e)
         {
             if (Program.snd[3])
-                Program.snp4.Play();
+                Program.clickSound.Play();
 
             if (!querypass(pass2, set2, "Ввод пароля на администрирование"))
                 return;
@@ -401,7 +401,7 @@ namespace Start_Shell_2011
         private void biOption_Click(object sender, EventArgs e)
         {
             if (Program.snd[3])
-                Program.snp4.Play();
+                Program.clickSound.Play();
 
             if (!querypass(pass2, set2, "Ввод пароля на администрирование"))
                 return;
@@ -473,7 +473,7 @@ namespace Start_Shell_2011
             try
             {
                 if (Program.snd[0])
-                    Program.snp1.Play();
+                    Program.logonSound.Play();
             }
             catch { }
 
@@ -576,7 +576,7 @@ namespace Start_Shell_2011
         private void llbSettings_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Program.snd[2])
-                Program.snp3.Play();
+                Program.startSound.Play();
 
             biOption_Click(null, null);
         }
@@ -598,7 +598,7 @@ namespace Start_Shell_2011
         private void biNewRecord_Click_1(object sender, EventArgs e)
         {
             if (Program.snd[3])
-                Program.snp4.Play();
+                Program.clickSound.Play();
 
             biNewRecord_Click(null, null);
         }
@@ -606,7 +606,7 @@ namespace Start_Shell_2011
         private void biEdit_Click_1(object sender, EventArgs e)
         {
             if (Program.snd[3])
-                Program.snp4.Play();
+                Program.clickSound.Play();
 
             biEdit_Click(null, null);
         }
@@ -614,7 +614,7 @@ namespace Start_Shell_2011
         private void biDelete_Click_1(object sender, EventArgs e)
         {
             if (Program.snd[3])
-                Program.snp4.Play();
+                Program.clickSound.Play();
 
             biDelete_Click(null, null);
         }
@@ -777,7 +777,7 @@ namespace Start_Shell_2011
             runprocess("calc", false);
         }
 
-        private void llbCalend_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void llbCharmap_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             runprocess("charmap", false);
         }
@@ -797,17 +797,17 @@ namespace Start_Shell_2011
             runprocess(Environment.GetEnvironmentVariable("windir") + "\\ehome\\ehshell.exe", true);
         }
 
-        private void llbPhoto_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void llbEucedit_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             runprocess("eudcedit",true);
         }
 
-        private void llbCollab_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void llbPermon_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             runprocess("perfmon", true);
         }
 
-        private void llbWinmail_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void llbWPS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             runprocess("powershell", true);
         }
@@ -943,7 +943,7 @@ namespace Start_Shell_2011
         private void llbHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Program.snd[2])
-                Program.snp3.Play();
+                Program.startSound.Play();
 
             Help.ShowHelp(this, "help.chm", "src\\index.htm");
         }
@@ -951,7 +951,7 @@ namespace Start_Shell_2011
         private void llbHelp2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (Program.snd[2])
-                Program.snp3.Play();
+                Program.startSound.Play();
 
             Help.ShowHelp(this, "help.chm", "src\\db.htm");
         }
@@ -974,7 +974,7 @@ namespace Start_Shell_2011
         private void biOpen_Click(object sender, EventArgs e)
         {
             if (Program.snd[4])
-                Program.snp5.Play();
+                Program.listboxSound.Play();
 
             if (lvwBrowse.Tag.ToString() != "st" && lvwBrowse.SelectedItems.Count > 0)
             {
@@ -997,7 +997,7 @@ namespace Start_Shell_2011
         private void biOpenClose_Click(object sender, EventArgs e)
         {
             if (Program.snd[4])
-                Program.snp5.Play();
+                Program.listboxSound.Play();
 
             if (lvwBrowse.Tag.ToString() != "st" && lvwBrowse.SelectedItems.Count > 0)
             {

@@ -364,7 +364,7 @@ namespace Start_Shell_2011
 			this.llbWPS.TabStop = true;
 			this.llbWPS.Text = "WindowsPower Shell";
 			this.llbWPS.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.llbWPS.LinkClicked+=new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbWinmail_LinkClicked);
+			this.llbWPS.LinkClicked+=new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbWPS_LinkClicked);
 			this.llbPermon.Anchor = System.Windows.Forms.AnchorStyles.Top;
 			this.llbPermon.BackColor = System.Drawing.Color.Transparent;
 			this.llbPermon.FlatStyle = System.Windows.Forms.FlatStyle.System;
@@ -378,7 +378,7 @@ namespace Start_Shell_2011
 			this.llbPermon.TabStop = true;
 			this.llbPermon.Text = "Монитор ресурсов";
 			this.llbPermon.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.llbPermon.LinkClicked+=new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbCollab_LinkClicked);
+			this.llbPermon.LinkClicked+=new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbPermon_LinkClicked);
 			this.tiSystem.AttachedControl = this.tabControlPanel4;
 			this.tiSystem.Image = ((System.Drawing.Image)(resources.GetObject("tiSystem.Image")));
 			this.tiSystem.Name = "tiSystem";
@@ -434,7 +434,7 @@ namespace Start_Shell_2011
 			this.llbEucedit.TabStop = true;
 			this.llbEucedit.Text = "Редактор знаков";
 			this.llbEucedit.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.llbEucedit.LinkClicked+=new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbPhoto_LinkClicked);
+			this.llbEucedit.LinkClicked+=new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbEucedit_LinkClicked);
 			this.llbSidebar.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
 			this.llbSidebar.BackColor = System.Drawing.Color.Transparent;
 			this.llbSidebar.FlatStyle = System.Windows.Forms.FlatStyle.System;
@@ -490,7 +490,7 @@ namespace Start_Shell_2011
 			this.llbCharmap.TabStop = true;
 			this.llbCharmap.Text = "Таблица символов";
 			this.llbCharmap.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.llbCharmap.LinkClicked+=new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbCalend_LinkClicked);
+			this.llbCharmap.LinkClicked+=new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbCharmap_LinkClicked);
 			this.llbSoundrec.BackColor = System.Drawing.Color.Transparent;
 			this.llbSoundrec.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.llbSoundrec.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, 204);
@@ -503,7 +503,7 @@ namespace Start_Shell_2011
 			this.llbSoundrec.TabStop = true;
 			this.llbSoundrec.Text = "Звукозапись";
 			this.llbSoundrec.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.llbSoundrec.LinkClicked+=new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbAdressbook_LinkClicked);
+			this.llbSoundrec.LinkClicked+=new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbSoundrec_LinkClicked);
 			this.llbMediapl.BackColor = System.Drawing.Color.Transparent;
 			this.llbMediapl.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.llbMediapl.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, 204);
@@ -544,7 +544,7 @@ namespace Start_Shell_2011
 			this.llbNotes.TabStop = true;
 			this.llbNotes.Text = "Записки";
 			this.llbNotes.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.llbNotes.LinkClicked+=new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbMoveMaker_LinkClicked);
+			this.llbNotes.LinkClicked+=new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbNotes_LinkClicked);
 			this.llbNotepad.BackColor = System.Drawing.Color.Transparent;
 			this.llbNotepad.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.llbNotepad.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, 204);

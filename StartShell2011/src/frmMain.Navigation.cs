@@ -166,7 +166,7 @@ namespace Start_Shell_2011
         {
             biAscen.Checked = true;
             biDescen.Checked = false;
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             lvwBrowse.Sorting = SortOrder.Ascending;
             lvwBrowse.Refresh();
             reloadicons();
@@ -177,7 +177,7 @@ namespace Start_Shell_2011
         {
             biDescen.Checked = true;
             biAscen.Checked = false;
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             lvwBrowse.Sorting = SortOrder.Descending;
             lvwBrowse.Refresh();
             reloadicons();
@@ -311,7 +311,7 @@ namespace Start_Shell_2011
             // from code therefore play no sound and do not switch to the main page.
             if (barAdr)
             {
-                if (Program.snd[3]) Program.snp4.Play();
+                if (Program.snd[3]) Program.clickSound.Play();
                 if (e.NewSelectedItem == cbiMain)
                 {
                     tcMain.SelectedTab = tiMainPage;
@@ -340,57 +340,57 @@ namespace Start_Shell_2011
 
         private void cbiApps_Click(object sender, EventArgs e)
         {
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             llbProgs_LinkClicked(null, null);
         }
 
         private void cbiDatabase_Click(object sender, EventArgs e)
         {
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             biDatabase_Click(null, null);
         }
 
         private void cbiDirs_Click(object sender, EventArgs e)
         {
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             llbFolders_LinkClicked_1(null, null);
         }
 
         private void cbiFiles_Click(object sender, EventArgs e)
         {
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             llbFiles_LinkClicked(null, null);
         }
 
         private void cbiGames_Click(object sender, EventArgs e)
         {
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             llbGames_LinkClicked(null, null);
         }
 
         private void cbiOffice_Click(object sender, EventArgs e)
         {
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             llbOffice_LinkClicked(null, null);
 
         }
 
         private void cbiStandart_Click(object sender, EventArgs e)
         {
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             llbStandart_LinkClicked(null, null);
         }
 
         private void cbiSystem_Click(object sender, EventArgs e)
         {
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             llbSystem_LinkClicked(null, null);
         }
         #endregion
 
         private void biTip_Click(object sender, EventArgs e)
         {
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             if (Directory.Exists("tips/"))
             {
                 tipofday tofd = new tipofday();

@@ -73,7 +73,7 @@ namespace Start_Shell_2011
             else vw[ind].size = System.Convert.ToInt16(iml48.ImageSize.Width);
         }
         //заглушка для создания thumbnail
-        public bool Cb()
+        public bool ThumbnailCallback()
         {
             // This stub always returns false.
             return false;
@@ -202,7 +202,7 @@ namespace Start_Shell_2011
 		//переключение вида
 		private void biView_Click(object sender, System.EventArgs e)
 		{
-            if(Program.snd[3])Program.snp4.Play();
+            if(Program.snd[3])Program.clickSound.Play();
             // Each click steps the view in a fixed cycle: tile, details, list, small, large 32,
             // huge 64, extra large 128, then back to tile.
             if (lvwBrowse.View == View.Tile) biTable_Click(null, null);
@@ -221,7 +221,7 @@ namespace Start_Shell_2011
         //из корня
 		private void biHome_Click(object sender, System.EventArgs e)
 		{
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             tcMain.SelectedTab = tiMainPage;
 		}
 		//обработчик изменения вкладки
@@ -355,14 +355,14 @@ namespace Start_Shell_2011
         //закрыть окно базы данных
         private void llbClose_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if(Program.snd[2]) Program.snp3.Play();
+            if(Program.snd[2]) Program.startSound.Play();
             tcMain.SelectedTab = tiMainPage;
             tiDataBase.Visible = false;
         }
         //запустить окно базы данных
         private void biDatabase_Click(object sender, System.EventArgs e)
         {
-            if(Program.snd[3]) Program.snp4.Play();
+            if(Program.snd[3]) Program.clickSound.Play();
             tcMain.SelectedTab = tiDataBase;
             tiDataBase.Visible = true;
         }
@@ -462,7 +462,7 @@ namespace Start_Shell_2011
             if (Program.snd[1])
             {
                 this.Cursor = Cursors.WaitCursor;
-                Program.snp2.Play();
+                Program.logoffSound.Play();
                 tmrEnd.Enabled = true;
             }
             else
@@ -524,7 +524,7 @@ namespace Start_Shell_2011
         }
         private void biBack_Click(object sender, EventArgs e)
         {
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             if (!queue.IsFirst)
             {
                 // History recording is switched off while a stored step is replayed, so moving
@@ -540,7 +540,7 @@ namespace Start_Shell_2011
         }
         private void biForward_Click(object sender, EventArgs e)
         {
-            if (Program.snd[3]) Program.snp4.Play();
+            if (Program.snd[3]) Program.clickSound.Play();
             if (!queue.IsLast)
             {
                 this.AllowWriteHist = false;
@@ -554,7 +554,7 @@ namespace Start_Shell_2011
         //кнопка редактировать
         private void llbEdit_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (Program.snd[2]) Program.snp3.Play();
+            if (Program.snd[2]) Program.startSound.Play();
             Control cx = sender as Control;
             // The popup is placed relative to the sender, which must be a Control. The toolbar
             // handlers pass llbEdit for this reason.
@@ -612,7 +612,7 @@ namespace Start_Shell_2011
         //ссылка удалить
         private void llbDel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (Program.snd[2]) Program.snp3.Play();
+            if (Program.snd[2]) Program.startSound.Play();
             Control cx = sender as Control;
             Point pt = this.PointToScreen(new Point(cx.Left + 24, cx.Bottom + 64));
             EditRecord erec = new EditRecord(false, acc);
@@ -675,7 +675,7 @@ namespace Start_Shell_2011
         //ссылка добавить новое
         private void llbNew_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (Program.snd[2]) Program.snp3.Play();
+            if (Program.snd[2]) Program.startSound.Play();
             biAddNew_Click(null,null);
         }
         //редактировать запись
@@ -737,7 +737,7 @@ namespace Start_Shell_2011
         }
         private void llbReserve_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (Program.snd[2]) Program.snp3.Play();
+            if (Program.snd[2]) Program.startSound.Play();
             //резервная копия данных
             copyres(true);
         }

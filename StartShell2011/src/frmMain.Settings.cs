@@ -402,7 +402,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[2])
             {
-                Program.snp3.Play();
+                Program.startSound.Play();
             }
             
             try

@@ -166,17 +166,17 @@ namespace Start_Shell_2011 {
         }
 
         private void llbStandart_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-            if (Program.snd[2]) Program.snp3.Play();
+            if (Program.snd[2]) Program.startSound.Play();
             tcMain.SelectedTab = tiStandart;
         }
 
         private void llbSystem_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-            if (Program.snd[2]) Program.snp3.Play();
+            if (Program.snd[2]) Program.startSound.Play();
             tcMain.SelectedTab = tiSystem;
         }
 
         private void llbOffice_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-            if (Program.snd[2]) Program.snp3.Play();
+            if (Program.snd[2]) Program.startSound.Play();
             tcMain.SelectedTab = tiOffice;
         }
     }

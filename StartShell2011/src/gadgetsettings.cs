@@ -232,7 +232,7 @@ namespace Start_Shell_2011
             // snd[3] enables the button click sound.
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }
             Close();
         }
@@ -379,7 +379,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }
             Help.ShowHelp(this, "help.chm", "src\\gadgetset.htm");
         }

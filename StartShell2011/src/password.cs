@@ -264,7 +264,7 @@ namespace Start_Shell_2011
             // btnClose_Click.
             if (Program.snd[3])//звуки
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }
             // An empty password box makes every branch fall through, so OK does nothing and the
             // dialog stays open. The 16-character upper limit is enforced by MaxLength on the text
@@ -387,7 +387,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])//звуки
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }
             Close();
 		}

@@ -117,7 +117,7 @@ namespace Start_Shell_2011
 
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
 
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Filter = "Резервные копии Start Shell (*.stb)|*.stb|Все файлы (*.*)|*.*";
@@ -128,7 +128,7 @@ namespace Start_Shell_2011
 
         private void btnRestore_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
             if (txtFile.Text.Trim() == "") return;
 
             Cursor = Cursors.WaitCursor;

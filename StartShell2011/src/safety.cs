@@ -74,7 +74,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }              //Звук
 
             Office2007Form fm = new password("new");            //Создаем окно ввода пароля
@@ -98,7 +98,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }
 
             Office2007Form fm = new password("new");
@@ -122,7 +122,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }
 
             Office2007Form fm = new password("new");
@@ -401,7 +401,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }
 
             Office2007Form fm = new password("change");
@@ -427,7 +427,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }
 
             Office2007Form fm = new password("change");
@@ -452,7 +452,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }
 
             Office2007Form fm = new password("change");
@@ -477,7 +477,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }          //Звук
             if (acc) { writesettings(); }            //Записываем настройки
         }
@@ -489,7 +489,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }          //Звук
             if (acc) { writesettings(); }            //Записываем настройки
         }
@@ -501,7 +501,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }              //Звук
 
             Office2007Form fm = new password("delete");          //Создаем форму ввода пароля
@@ -527,7 +527,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }
 
             Office2007Form fm = new password("delete");
@@ -553,7 +553,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }
 
             Office2007Form fm = new password("delete");
@@ -578,7 +578,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }          //Звук
         }
 
@@ -589,7 +589,7 @@ namespace Start_Shell_2011
         {
             if (Program.snd[3])
             {
-                Program.snp4.Play();
+                Program.clickSound.Play();
             }            //Звук
             Help.ShowHelp(this,"help.chm", @"src\safety.htm");
         }

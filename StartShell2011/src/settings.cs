@@ -165,7 +165,7 @@ namespace Start_Shell_2011
 
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
 
             FolderBrowserDialog fbd = new FolderBrowserDialog();
             fbd.Description = "Выберите папку для резервных копий";
@@ -175,7 +175,7 @@ namespace Start_Shell_2011
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
 
             Program.config.Minimize = chkMinimize.Checked;
             Program.config.CloseSTS = chkCloseSTS.Checked;

@@ -157,7 +157,7 @@ namespace Start_Shell_2011
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
             try
             {
                 using (StreamWriter fo = new StreamWriter(SplFile))
@@ -178,7 +178,7 @@ namespace Start_Shell_2011
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
             Close();
         }
     }

@@ -91,7 +91,7 @@ namespace Start_Shell_2011
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
             if (tips.Length == 0) return;
             cur = (cur + 1) % tips.Length;
             showtip();
@@ -99,7 +99,7 @@ namespace Start_Shell_2011
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            if (Program.snd != null && Program.snd[3]) Program.snp4.Play();
+            if (Program.snd != null && Program.snd[3]) Program.clickSound.Play();
             Close();
         }
     }

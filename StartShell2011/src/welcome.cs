@@ -22,7 +22,7 @@ namespace Start_Shell_2011
 
         private void welcome_Load(object sender, EventArgs e)
         {
-            if (Program.snd[0]) Program.snp1.Play();
+            if (Program.snd[0]) Program.logonSound.Play();
         }
 
         private void welcome_FormClosed(object sender, FormClosedEventArgs e)
