@@ -151,12 +151,12 @@ namespace Start_Shell_2011
         /// Looks a row up by primary key. An unknown id gives a null row, and the field reads below
         /// then throw to the caller because nothing catches it here.
         /// </summary>
-        public itemRec FindById(Int32 index)
+        public itemRec FindById(Int32 id)
         {
             itemRec rec = new itemRec();
 
             DataRow foundRow;
-            foundRow = dsData.Tables[0].Rows.Find(index);
+            foundRow = dsData.Tables[0].Rows.Find(id);
 
             rec.id = (int)foundRow["id"];
             rec.type = (string)foundRow["type"];
@@ -172,14 +172,14 @@ namespace Start_Shell_2011
             return rec;
         }
 
-        public bool Delete(Int32 index)
+        public bool Delete(Int32 id)
         {
             try
             {
                 // An unknown id gives a null row, so the exception is caught and the method
                 // returns false. WriteXml writes only current rows, so the deleted row drops out
                 // of the file.
-                dsData.Tables[0].Rows.Find(index).Delete();
+                dsData.Tables[0].Rows.Find(id).Delete();
                 dsData.WriteXml("data.xml");
                 return true;
             }
@@ -187,23 +187,23 @@ namespace Start_Shell_2011
             { return false;}
         }
 
-        public bool Update(Int32 index, string type, string title, string categ, string developer, string exe, string param, string ico, bool show, bool pass)
+        public bool Update(Int32 id, string type, string title, string categ, string developer, string exe, string param, string ico, bool show, bool pass)
         {
             try
             {
                 // BeginEdit and EndEdit group the column assignments into a single edit. Each Find
                 // resolves the same row again by key.
-                dsData.Tables[0].Rows.Find(index).BeginEdit();
-                dsData.Tables[0].Rows.Find(index)["type"] = type;
-                dsData.Tables[0].Rows.Find(index)["title"] = title;
-                dsData.Tables[0].Rows.Find(index)["categ"] = categ;
-                dsData.Tables[0].Rows.Find(index)["developer"] = developer;
-                dsData.Tables[0].Rows.Find(index)["exedir"] = exe;
-                dsData.Tables[0].Rows.Find(index)["param"] = param;
-                dsData.Tables[0].Rows.Find(index)["icodir"] = ico;
-                dsData.Tables[0].Rows.Find(index)["show"] = show;
-                dsData.Tables[0].Rows.Find(index)["pass"] = pass;
-                dsData.Tables[0].Rows.Find(index).EndEdit();
+                dsData.Tables[0].Rows.Find(id).BeginEdit();
+                dsData.Tables[0].Rows.Find(id)["type"] = type;
+                dsData.Tables[0].Rows.Find(id)["title"] = title;
+                dsData.Tables[0].Rows.Find(id)["categ"] = categ;
+                dsData.Tables[0].Rows.Find(id)["developer"] = developer;
+                dsData.Tables[0].Rows.Find(id)["exedir"] = exe;
+                dsData.Tables[0].Rows.Find(id)["param"] = param;
+                dsData.Tables[0].Rows.Find(id)["icodir"] = ico;
+                dsData.Tables[0].Rows.Find(id)["show"] = show;
+                dsData.Tables[0].Rows.Find(id)["pass"] = pass;
+                dsData.Tables[0].Rows.Find(id).EndEdit();
 
                 dsData.WriteXml("data.xml");
                 return true;
