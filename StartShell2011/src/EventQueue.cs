@@ -27,10 +27,10 @@ namespace Start_Shell_2011
         }
 
         //Новый переход: все, что было впереди курсора, отбрасывается
-        public void AddEvent(string text)
+        public void AddEvent(string page)
         {
             events.RemoveRange(cursor + 1, events.Count - cursor - 1);
-            events.Add(text);
+            events.Add(page);
             if (events.Count > capacity) events.RemoveAt(0);
             cursor = events.Count - 1;
         }
