@@ -47,10 +47,10 @@ namespace Start_Shell_2011
 		private static DialogResult activatemsg(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, string myicon)
 		{
 			// The result is read before Dispose, because the form isn't used after it is disposed.
-			msgbox msgbox = new msgbox(text, caption, buttons, icon, myicon);
-			msgbox.ShowDialog();
-			DialogResult dialogResult = msgbox.DialogResult;
-			msgbox.Dispose();
+			msgbox frm = new msgbox(text, caption, buttons, icon, myicon);
+			frm.ShowDialog();
+			DialogResult dialogResult = frm.DialogResult;
+			frm.Dispose();
 			return dialogResult;
 		}
 	}
