@@ -56,21 +56,21 @@ namespace Start_Shell_2011
             }
             else if (Program.col == 2)
             {
-                foreach (Control control2 in base.Controls)
+                foreach (Control control in base.Controls)
                 {
-                    if (control2 is Label)
+                    if (control is Label)
                     {
-                        control2.ForeColor = Color.FromArgb(0x33, 0x33, 0x33);
+                        control.ForeColor = Color.FromArgb(0x33, 0x33, 0x33);
                     }
                 }
             }
             else if (Program.col == 5)
             {
-                foreach (Control control3 in base.Controls)
+                foreach (Control control in base.Controls)
                 {
-                    if (control3 is Label)
+                    if (control is Label)
                     {
-                        control3.ForeColor = Color.Olive;
+                        control.ForeColor = Color.Olive;
                     }
                 }
             }
