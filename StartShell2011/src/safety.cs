@@ -157,24 +157,24 @@ namespace Start_Shell_2011
 
                 sw.Write(Convert.ToInt16(Convert.ToInt16(set1) ^ 7));   //Пароль установлен ?
 
-                byte b = 2;
+                byte key = 2;
  
                 foreach (char c in pass1)            //Пароль запуска
                 {
-                    b++;
-                    if (b > 9)
+                    key++;
+                    if (key > 9)
                     {
-                        b = 3;
+                        key = 3;
                     }
-                    sw.Write(Convert.ToInt16(Convert.ToInt16(c) ^ b));
+                    sw.Write(Convert.ToInt16(Convert.ToInt16(c) ^ key));
                 }
   
-                 b++;
-                 if (b > 9)
+                 key++;
+                 if (key > 9)
                  {
-                    b = 3;
+                    key = 3;
                  }
-                sw.Write(Convert.ToInt16(21 ^ b));      //Маркер конца
+                sw.Write(Convert.ToInt16(21 ^ key));      //Маркер конца
 
                 sw.Write(Convert.ToInt16(28));          //Маркер
 
@@ -184,21 +184,21 @@ namespace Start_Shell_2011
 
                 foreach (char c in pass2)            //Пароль на администрирование
                 {
-                    b++;
-                    if (b > 9)
+                    key++;
+                    if (key > 9)
                     {
-                        b = 3;
+                        key = 3;
                     }
-                    sw.Write(Convert.ToInt16(Convert.ToInt16(c) ^ b));
+                    sw.Write(Convert.ToInt16(Convert.ToInt16(c) ^ key));
 
                 }
 
-                b++;
-                if (b > 9)
+                key++;
+                if (key > 9)
                 {
-                    b = 3;
+                    key = 3;
                 }
-                sw.Write(Convert.ToInt16(22 ^ b));    //Маркер конца
+                sw.Write(Convert.ToInt16(22 ^ key));    //Маркер конца
 
                 sw.Write(Convert.ToInt16(29));        //Маркер
 
@@ -208,21 +208,21 @@ namespace Start_Shell_2011
 
                 foreach (char c in pass3)            //Пароль на запуск Start_Shell
                 {
-                    b++;
-                    if (b > 9)
+                    key++;
+                    if (key > 9)
                     {
-                        b = 3;
+                        key = 3;
                     }
-                    sw.Write(Convert.ToInt16(Convert.ToInt16(c) ^ b));
+                    sw.Write(Convert.ToInt16(Convert.ToInt16(c) ^ key));
 
                 }
 
-                b++;
-                if (b > 9)
+                key++;
+                if (key > 9)
                 {
-                    b = 3;
+                    key = 3;
                 }
-                sw.Write(Convert.ToInt16(23 ^ b));  //Маркер конца
+                sw.Write(Convert.ToInt16(23 ^ key));  //Маркер конца
 
                 sw.Write(Convert.ToInt16(Convert.ToInt16(chkShowHidden.Checked) ^ 7)); //Флаг показа скрытых элементов
 
@@ -265,85 +265,85 @@ namespace Start_Shell_2011
             pass2 = "";
             pass3 = "";
 
-            BinaryReader bw = null;
+            BinaryReader br = null;
             Cursor = Cursors.WaitCursor;
             
             try
             {
-                bw = new BinaryReader(new FileStream("config/config1.dat", FileMode.Open));   //Создаем поток чтения
+                br = new BinaryReader(new FileStream("config/config1.dat", FileMode.Open));   //Создаем поток чтения
 
-                bw.ReadInt16();         // Маркер
+                br.ReadInt16();         // Маркер
 
-                bw.ReadInt16();         //Шифровка byte 
+                br.ReadInt16();         //Шифровка byte 
 
-                set1 = Convert.ToBoolean(bw.ReadInt16() ^ 7);     //Пароль установлен ?
+                set1 = Convert.ToBoolean(br.ReadInt16() ^ 7);     //Пароль установлен ?
 
-                byte b = 2;
+                byte key = 2;
 
                 while (true)
                 {
-                    b++;
-                    if (b > 9)
+                    key++;
+                    if (key > 9)
                     {
-                        b = 3;
+                        key = 3;
                     }
 
-                    short k = Convert.ToInt16(bw.ReadInt16() ^ b);
-                    if (k == 21)
+                    short code = Convert.ToInt16(br.ReadInt16() ^ key);
+                    if (code == 21)
                     {
                         break;
                     }
-                    pass1 = pass1 + (char)k;         //Пароль на запуск
+                    pass1 = pass1 + (char)code;         //Пароль на запуск
                 }
 
-                bw.ReadInt16();             // 28 - маркер
+                br.ReadInt16();             // 28 - маркер
 
-                bw.ReadInt16();             //Шифровка byte
+                br.ReadInt16();             //Шифровка byte
 
-                set2 = Convert.ToBoolean(bw.ReadInt16() ^ 8);    //Пароль установлен ?
+                set2 = Convert.ToBoolean(br.ReadInt16() ^ 8);    //Пароль установлен ?
                 
                 while (true)
                 {
-                    b++;
-                    if (b > 9)
+                    key++;
+                    if (key > 9)
                     {
-                        b = 3;
+                        key = 3;
                     }
 
-                    short k = Convert.ToInt16(bw.ReadInt16() ^ b);
-                    if (k == 22)
+                    short code = Convert.ToInt16(br.ReadInt16() ^ key);
+                    if (code == 22)
                     {
                         break;
                     }
-                    pass2 = pass2 + (char)k;          //Пароль на администрирование
+                    pass2 = pass2 + (char)code;          //Пароль на администрирование
                 }
 
-                bw.ReadInt16();           //29 - маркер
+                br.ReadInt16();           //29 - маркер
 
-                bw.ReadInt16();           //Шифровка byte
+                br.ReadInt16();           //Шифровка byte
 
-                set3 = Convert.ToBoolean(bw.ReadInt16() ^ 9);   //Пароль установлен ?
+                set3 = Convert.ToBoolean(br.ReadInt16() ^ 9);   //Пароль установлен ?
 
                 while (true)
                 {
-                    b++;
-                    if (b > 9)
+                    key++;
+                    if (key > 9)
                     {
-                        b = 3;
+                        key = 3;
                     }
 
-                    short k = Convert.ToInt16(bw.ReadInt16() ^ b);
-                    if (k == 23)
+                    short code = Convert.ToInt16(br.ReadInt16() ^ key);
+                    if (code == 23)
                     {
                         break;
                     }
-                    pass3 = pass3 + (char)k;            //Пароль на запуск Start_Shell
+                    pass3 = pass3 + (char)code;            //Пароль на запуск Start_Shell
                 }
 
-                chkShowHidden.Checked = Convert.ToBoolean(bw.ReadInt16() ^ 7);            //Флаг показа скрытых элементов
-                chkAll.Checked = Convert.ToBoolean(bw.ReadInt16() ^ 7);                  //Флаг пароля всем ярлыкам
+                chkShowHidden.Checked = Convert.ToBoolean(br.ReadInt16() ^ 7);            //Флаг показа скрытых элементов
+                chkAll.Checked = Convert.ToBoolean(br.ReadInt16() ^ 7);                  //Флаг пароля всем ярлыкам
 
-                bw.Close();                                  //Закрываем поток 
+                br.Close();                                  //Закрываем поток 
 
                 if (set1)                                   //Установить пароль 1
                 {
@@ -378,9 +378,9 @@ namespace Start_Shell_2011
             {
                 try
                 {
-                    if (bw != null)
+                    if (br != null)
                     {
-                        bw.Close();
+                        br.Close();
                     }
                 }
 
