@@ -141,8 +141,7 @@ namespace Start_Shell_2011
                     UnicodeEncoding UE = new UnicodeEncoding();
                     byte[] key = UE.GetBytes(password);
 
-                    string cryptFile = outputFile;
-                    fsCrypt = new FileStream(cryptFile, FileMode.Create);
+                    fsCrypt = new FileStream(outputFile, FileMode.Create);
                     RijndaelManaged RMCrypto = new RijndaelManaged();
                     cs = new CryptoStream(fsCrypt, RMCrypto.CreateEncryptor(key, key), CryptoStreamMode.Write);
                     fsIn = new FileStream(inputFile, FileMode.Open);
@@ -206,7 +205,7 @@ namespace Start_Shell_2011
         internal static void writelog(string wstr) {
             try {
                 StreamWriter sw = new StreamWriter("log.txt", true);
-                sw.WriteLine(encode(wstr,(short)56));
+                sw.WriteLine(encode(wstr,56));
                 sw.Close();
             } catch { }
         }
@@ -436,7 +435,7 @@ namespace Start_Shell_2011
                         {
                             c++;
                             if (c > 9) c = 3;
-                            Int16 kk = Convert.ToInt16(fl.ReadInt16() ^ (byte)c);
+                            Int16 kk = Convert.ToInt16(fl.ReadInt16() ^ c);
                             if (kk == 21) break;
                             pwp += (char)kk;
                         }
@@ -449,7 +448,7 @@ namespace Start_Shell_2011
                         {
                             c++;
                             if (c > 9) c = 3;
-                            Int16 kk = Convert.ToInt16(fl.ReadInt16() ^ (byte)c);
+                            Int16 kk = Convert.ToInt16(fl.ReadInt16() ^ c);
                             if (kk == 22) break;
                             padmp += (char)kk;
                         }
@@ -462,7 +461,7 @@ namespace Start_Shell_2011
                         {
                             c++;
                             if (c > 9) c = 3;
-                            Int16 kk = Convert.ToInt16(fl.ReadInt16() ^ (byte)c);
+                            Int16 kk = Convert.ToInt16(fl.ReadInt16() ^ c);
                             if (kk == 23) break;
                         }
 
