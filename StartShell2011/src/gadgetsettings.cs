@@ -106,7 +106,7 @@ namespace Start_Shell_2011
                 ListViewItem litem = null;
                 bool show;
 
-                int col = 0;
+                int cnt = 0;
                 // A missing slot file is created empty, so the gadget and the save step always
                 // find it.
                 if (!File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/custom.txt")))
@@ -123,11 +123,11 @@ namespace Start_Shell_2011
                     while (!fg.EndOfStream)
                     {
                         fg.ReadLine();
-                        rec[col].exe = fg.ReadLine();
+                        rec[cnt].exe = fg.ReadLine();
                         fg.ReadLine();
-                        // col ends as the number of records read, so the checks below fill only as
+                        // cnt ends as the number of records read, so the checks below fill only as
                         // many slots as the file holds.
-                        col += 1;
+                        cnt += 1;
                     }
                     fg.Close();
                 }
@@ -137,7 +137,7 @@ namespace Start_Shell_2011
                 // Item 1
                 try
                 {
-                    if (col > 0)
+                    if (cnt > 0)
                     {
                         // exe holds the catalogue id as text. An empty or non-numeric value, or an
                         // id the catalogue no longer has, throws here, and the catch clears the
@@ -157,7 +157,7 @@ namespace Start_Shell_2011
                 // Item2
                 try
                 {
-                    if (col > 1)
+                    if (cnt > 1)
                     {
                         rec[1].title = data.FindById(Convert.ToInt16(rec[1].exe)).title;
                         rec[1].icon = data.FindById(Convert.ToInt16(rec[1].exe)).icodir;
@@ -172,7 +172,7 @@ namespace Start_Shell_2011
                 // Item3
                 try
                 {
-                    if (col > 2)
+                    if (cnt > 2)
                     {
                         rec[2].title = data.FindById(Convert.ToInt16(rec[2].exe)).title;
                         rec[2].icon = data.FindById(Convert.ToInt16(rec[2].exe)).icodir;
@@ -187,7 +187,7 @@ namespace Start_Shell_2011
                 // Item4
                 try
                 {
-                    if (col > 3)
+                    if (cnt > 3)
                     {
                         rec[3].title = data.FindById(Convert.ToInt16(rec[3].exe)).title;
                         rec[3].icon = data.FindById(Convert.ToInt16(rec[3].exe)).icodir;
@@ -243,7 +243,7 @@ namespace Start_Shell_2011
             if (lvwList1.SelectedItems.Count > 0)
             {
                 int i = 0;
-                bool b = false;
+                bool found = false;
                 for (i = 0; i <= 3; i++)
                 {
                     // A slot counts as free only when both title and exe are empty. Slots are
@@ -251,12 +251,12 @@ namespace Start_Shell_2011
                     // first.
                     if (rec[i].title == "" & rec[i].exe == "")
                     {
-                        b = true;
+                        found = true;
                         break;
                     }
                 }
                 // With all four slots taken, the selection is silently ignored.
-                if (!b)
+                if (!found)
                 {
                     return;
                 }
@@ -327,9 +327,9 @@ namespace Start_Shell_2011
             {
                 // Old PNGs are removed first so that a slot cleared since the last save leaves no
                 // stale icon behind in the gadget folder.
-                foreach (string fHeader in Directory.GetFiles(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/images/custom")))
+                foreach (string f in Directory.GetFiles(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/images/custom")))
                 {
-                    File.Delete(fHeader);
+                    File.Delete(f);
                 }
                 // The slot file is rewritten from scratch with only the filled slots.
                 fo = new StreamWriter(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/custom.txt"));
@@ -347,8 +347,8 @@ namespace Start_Shell_2011
                         // The gadget gets a 48-pixel icon saved as PNG, while the dialog previews
                         // use 64 pixels.
                         using (Icon ico = IconSelect.GetIcon(rec[i].icon, 48))
-                        using (Bitmap someIcon = ico.ToBitmap())
-                            someIcon.Save(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/images/custom/icon") + Convert.ToString(i) + ".png");
+                        using (Bitmap bmp = ico.ToBitmap())
+                            bmp.Save(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Windows Sidebar/Gadgets/GSPL2.gadget/images/custom/icon") + Convert.ToString(i) + ".png");
                     }
                 }
                 fo.Close();
