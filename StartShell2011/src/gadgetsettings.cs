@@ -104,7 +104,6 @@ namespace Start_Shell_2011
                     rec[i].title = rec[i].icon = rec[i].exe = "";
                 }
                 ListViewItem litem = null;
-                bool show;
 
                 int cnt = 0;
                 // A missing slot file is created empty, so the gadget and the save step always
@@ -212,8 +211,7 @@ namespace Start_Shell_2011
                         // exe line.
                         litem.SubItems.Add(data.Row(i).id.ToString());
 
-                        show = data.Row(i).show;
-                        if (show)
+                        if (data.Row(i).show)
                         {
                             lvwList1.Items.Add(litem);
                         }
