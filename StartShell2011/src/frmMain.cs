@@ -43,12 +43,12 @@ namespace Start_Shell_2011 {
 
                fss.ReadInt16(); fss.ReadInt16();
                set1 = Convert.ToBoolean(fss.ReadInt16() ^ 7);
-               byte num = 2;
+               byte key = 2;
                while (true)
                {
-                   num++;
-                   if (num > 9) num = 3;
-                   short rres = Convert.ToInt16(fss.ReadInt16() ^ num);
+                   key++;
+                   if (key > 9) key = 3;
+                   short rres = Convert.ToInt16(fss.ReadInt16() ^ key);
                    if (rres == 21) break;
                    pass1 = pass1 + (char)rres;
               }
@@ -57,9 +57,9 @@ namespace Start_Shell_2011 {
                set2 = Convert.ToBoolean(fss.ReadInt16() ^ 8);
                while (true)
                {
-                   num++;
-                   if (num > 9) num = 3;
-                   short rres = Convert.ToInt16(fss.ReadInt16() ^ num);
+                   key++;
+                   if (key > 9) key = 3;
+                   short rres = Convert.ToInt16(fss.ReadInt16() ^ key);
                    if (rres == 22) break;
                    pass2 = pass2 + (char)rres;
                }
@@ -68,9 +68,9 @@ namespace Start_Shell_2011 {
                set3 = Convert.ToBoolean(fss.ReadInt16() ^ 9);
                while (true)
                {
-                   num++;
-                   if (num > 9) num = 3;
-                   short rres = Convert.ToInt16(fss.ReadInt16() ^ num);
+                   key++;
+                   if (key > 9) key = 3;
+                   short rres = Convert.ToInt16(fss.ReadInt16() ^ key);
                    if (rres == 23) break;
                    pass3 = pass3 + (char)rres;
                }
@@ -98,7 +98,7 @@ namespace Start_Shell_2011 {
            }
         }
 
-        public frmMain(string prmr) {
+        public frmMain(string categ) {
             Program.snd = new bool[5];
             vw = new lview[5];
             vw[0].tView = System.Windows.Forms.View.Tile; vw[0].size = 48;
@@ -153,11 +153,11 @@ namespace Start_Shell_2011 {
                 }
                 sr.Close();
             }
-            if (prmr != "") {
-                if (prmr == "apps") tcMain.SelectedTab = tiMy;
-                else if (prmr == "games") tcMain.SelectedTab = tiGame;
-                else if (prmr == "files") tcMain.SelectedTab = tiFiles;
-                else if (prmr == "dirs") tcMain.SelectedTab = tiFolders;
+            if (categ != "") {
+                if (categ == "apps") tcMain.SelectedTab = tiMy;
+                else if (categ == "games") tcMain.SelectedTab = tiGame;
+                else if (categ == "files") tcMain.SelectedTab = tiFiles;
+                else if (categ == "dirs") tcMain.SelectedTab = tiFolders;
             }
             AllowWriteHist = true;
         }
