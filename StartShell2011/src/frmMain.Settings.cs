@@ -29,8 +29,8 @@ namespace Start_Shell_2011
             {
                 /// Загрузка настроек внешнего вида формы /////////////////////////////// 
                 BinaryReader sr = null;
-                short tint;
-                int fint;
+                short code;
+                int i;
                 Cursor = Cursors.WaitCursor;
                 try
                 {
@@ -40,16 +40,16 @@ namespace Start_Shell_2011
                     sr = new BinaryReader(new FileStream("config/config3.dat", FileMode.Open));
                     // State 1 and 3 both give Normal, 2 gives Maximized; any other value leaves
                     // the current WindowState unchanged.
-                    tint = sr.ReadInt16();
-                    if (tint == 1)
+                    code = sr.ReadInt16();
+                    if (code == 1)
                     {
                         this.WindowState = FormWindowState.Normal;
                     }
-                    else if (tint == 2)
+                    else if (code == 2)
                     {
                         this.WindowState = FormWindowState.Maximized;
                     }
-                    else if (tint == 3)
+                    else if (code == 3)
                     {
                         this.WindowState = FormWindowState.Normal;
                     }
@@ -60,33 +60,33 @@ namespace Start_Shell_2011
                     this.StartPosition = FormStartPosition.Manual;
                     // Arguments are evaluated left to right, so X is read before Y.
                     this.Location = new Point(sr.ReadInt16(), sr.ReadInt16());
-                    for (fint = 0; fint < 5; fint++)
+                    for (i = 0; i < 5; i++)
                     {
                         // Mode codes: 1 Details, 2 LargeIcon, 3 List, 4 SmallIcon, 5 Tile; any
                         // other code keeps the view already in vw, but its size is still read so
                         // the next pair stays aligned.
-                        tint = sr.ReadInt16();
-                        if (tint == 1)
+                        code = sr.ReadInt16();
+                        if (code == 1)
                         {
-                            vw[fint].tView = System.Windows.Forms.View.Details;
+                            vw[i].tView = System.Windows.Forms.View.Details;
                         }
-                        else if (tint == 2)
+                        else if (code == 2)
                         {
-                            vw[fint].tView = System.Windows.Forms.View.LargeIcon;
+                            vw[i].tView = System.Windows.Forms.View.LargeIcon;
                         }
-                        else if (tint == 3)
+                        else if (code == 3)
                         {
-                            vw[fint].tView = System.Windows.Forms.View.List;
+                            vw[i].tView = System.Windows.Forms.View.List;
                         }
-                        else if (tint == 4)
+                        else if (code == 4)
                         {
-                            vw[fint].tView = System.Windows.Forms.View.SmallIcon;
+                            vw[i].tView = System.Windows.Forms.View.SmallIcon;
                         }
-                        else if (tint == 5)
+                        else if (code == 5)
                         {
-                            vw[fint].tView = System.Windows.Forms.View.Tile;
+                            vw[i].tView = System.Windows.Forms.View.Tile;
                         }
-                        vw[fint].size = sr.ReadInt16();
+                        vw[i].size = sr.ReadInt16();
                     }
                 }
                 catch (Exception e)
