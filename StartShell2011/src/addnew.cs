@@ -28,14 +28,14 @@ namespace Start_Shell_2011
 
         /// <summary>
         /// pass, set - пароль на запуск и признак его установки: снять флажок пароля с записи
-        /// можно только введя этот пароль. x - тип записи задан вкладкой и не меняется.
+        /// можно только введя этот пароль. fixtype - тип записи задан вкладкой и не меняется.
         /// </summary>
-        public addnew(string pass, bool set, bool x)
+        public addnew(string pass, bool set, bool fixtype)
         {
             InitializeComponent();
             lpass = pass;
             lset = set;
-            lfixed = x;
+            lfixed = fixtype;
         }
 
         private void InitializeComponent()
