@@ -17,9 +17,9 @@ namespace Start_Shell_2011
                 return;
 
             // восстановление базы данных
-            var restore = new restore();
-            restore.Tag = backupdir;
-            if (restore.ShowDialog() == DialogResult.OK)
+            var frm = new restore();
+            frm.Tag = backupdir;
+            if (frm.ShowDialog() == DialogResult.OK)
             {
                 needupdate = true;
                 // The list is reloaded only when the programs tab shows a real category. The "st"
@@ -29,7 +29,7 @@ namespace Start_Shell_2011
                 // The log line is written only when the database was restored.
                 writelog(System.DateTime.Now + " database restored");
             }
-            restore.Dispose();
+            frm.Dispose();
         }
 
         private void llbRestore_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -47,7 +47,7 @@ namespace Start_Shell_2011
 
         private bool CheckUniqueDir(string dir)
         {
-            bool isresult = false;
+            bool found = false;
             // Reloads the catalogue and scans it linearly. The comparison is an exact,
             // case-sensitive string match.
             DataLoader d = new DataLoader();
@@ -56,12 +56,12 @@ namespace Start_Shell_2011
             {
                 if (d.Row(i).exedir == dir)
                 {
-                    isresult = true;
+                    found = true;
                     break;
                 }
             }
 
-            return isresult;
+            return found;
         }
 
         private void importdb()
@@ -83,7 +83,7 @@ namespace Start_Shell_2011
                         reader.ReadStartElement("database");
                         string sid = "";
                         short did = 0;
-                        int i2 = 0;
+                        int cnt = 0;
 
                         // читаем данные
                         string stmp1 = "";
@@ -191,7 +191,7 @@ namespace Start_Shell_2011
                                                 // catalogue is not added twice.
                                                 if (!CheckUniqueDir(ir.exedir))
                                                 {
-                                                    i2++;
+                                                    cnt++;
                                                     dl.AddRecord(ir);
                                                 }
                                             }
@@ -205,7 +205,7 @@ namespace Start_Shell_2011
                             reader.Close();
                         }
 
-                        MessageBoxExt.Show("Импортирование проведено успешно!\nВсего импортировано " + i2.ToString() +
+                        MessageBoxExt.Show("Импортирование проведено успешно!\nВсего импортировано " + cnt.ToString() +
                             " записей", "Импорт БД", MessageBoxIcon.Information);
 
                         needupdate = true;
@@ -247,18 +247,18 @@ namespace Start_Shell_2011
             {
                 // проверяем на уникальность
                 // адресной строки
-                bool e1 = false;
+                bool dup = false;
                 // The history check ignores case even when case-sensitive search is on, so "Foo"
                 // is not added when "foo" is already listed.
                 for (int index = 0; index < cbiSearch.Items.Count; index++)
                 {
                     if (cbiSearch.Items[index].ToString().ToLower() == cbiSearch.ControlText.ToLower())
                     {
-                        e1 = true;
+                        dup = true;
                         break;
                     }
                 }
-                if (!e1)
+                if (!dup)
                 {
                     cbiSearch.Items.Add(cbiSearch.ControlText);
                     // сохраняем поиск
@@ -297,7 +297,7 @@ namespace Start_Shell_2011
                 loaddata(cursrc);
                 
                 tcMain.SelectedTab = tiMy;
-                bool e2 = false;
+                bool found = false;
 
                 foreach (ListViewItem lviTekItem in lvwBrowse.Items)
                 {
@@ -309,31 +309,31 @@ namespace Start_Shell_2011
                         // обычный поиск
                         if (!chkWords.Checked)
                         {
-                            string s2 = "";
+                            string cell = "";
                             if (!chkShift.Checked)
-                                s2 = lviTekItem.SubItems[i].Text.ToLower();
+                                cell = lviTekItem.SubItems[i].Text.ToLower();
                             else
-                                s2 = lviTekItem.SubItems[i].Text;
+                                cell = lviTekItem.SubItems[i].Text;
 
-                            if (s2.IndexOf(src) > -1)
+                            if (cell.IndexOf(src) > -1)
                             {
                                 lviTekItem.Selected = true;
-                                e2 = true;
+                                found = true;
                             }
                         }
                         // поиск по словам
                         else
                         {
-                            string s3 = "";
+                            string cell = "";
                             if (!chkShift.Checked)
-                                s3 = lviTekItem.SubItems[i].Text.ToLower();
+                                cell = lviTekItem.SubItems[i].Text.ToLower();
                             else
-                                s3 = lviTekItem.SubItems[i].Text;
+                                cell = lviTekItem.SubItems[i].Text;
 
-                            if (s3 == src)
+                            if (cell == src)
                             {
                                 lviTekItem.Selected = true;
-                                e2 = true;
+                                found = true;
                             }
                         }
                     }
@@ -343,9 +343,9 @@ namespace Start_Shell_2011
                 // Recurses into the next category. srcnt caps the search at four tries, one per
                 // category. The MouseDown and TextChanged handlers reset srcnt to 0 before a new
                 // search.
-                if (!e2 && srcnt < 4)
+                if (!found && srcnt < 4)
                     biSearch_Click(null, null);
-                else if (!e2)
+                else if (!found)
                 {
                     loaddata("apps");
                     MessageBoxExt.Show("Поиск не дал результатов", "Поиск", 
@@ -446,21 +446,21 @@ namespace Start_Shell_2011
             }
 
             // теперь проверяем на несуществующие иконки
-            bool e1;
+            bool unused;
             // The file names returned keep the "icons/" prefix, so a match requires icodir to be
             // stored in that same relative form.
             foreach (string fle in Directory.GetFiles("icons/"))
             {
-                e1 = true;
+                unused = true;
                 for (int i = 0; i < lv1.Items.Count; i++)
                 {
                     if (lv1.Items[i].Text == fle)
                     {
-                        e1 = false;
+                        unused = false;
                         break;
                     }
                 }
-                if (e1)
+                if (unused)
                     File.Delete(fle);
             }
         }
@@ -497,16 +497,16 @@ namespace Start_Shell_2011
                     reader = new System.IO.BinaryReader(new System.IO.FileStream("counter.dat", System.IO.FileMode.Open));
                     // The counter is read as a 16-bit value but written back below as a 32-bit
                     // int. The low two bytes carry the value, so counts stay correct up to 32767.
-                    int i = reader.ReadInt16() + 1;
+                    int cnt = reader.ReadInt16() + 1;
                     reader.Close();
 
                     System.IO.BinaryWriter writer = null;
                     try
                     {
                         writer = new System.IO.BinaryWriter(new System.IO.FileStream("counter.dat", System.IO.FileMode.Create));
-                        writer.Write(i);
+                        writer.Write(cnt);
                         // чистим базу и удаляем несуществующие иконки
-                        if (i % 10 == 0)
+                        if (cnt % 10 == 0)
                             ClearDataBase();
                     }
                     catch { }
