@@ -13,7 +13,7 @@ namespace Start_Shell_2011
 {
 	public partial class frmMain : Office2007Form
 	{
-		public void loaddata(string num)
+		public void loaddata(string cat)
 		{
 			if (Program.snd[2]) {Program.startSound.Play();}
 			
@@ -21,15 +21,15 @@ namespace Start_Shell_2011
 
 			try
 			{
-				if(num == "apps") {crbAdr.SelectedItem = cbiApps;}
-				if(num == "games") {crbAdr.SelectedItem = cbiGames;}
-				if(num == "dirs") {crbAdr.SelectedItem = cbiDirs;}
-				if(num == "files") {crbAdr.SelectedItem = cbiFiles;}
+				if(cat == "apps") {crbAdr.SelectedItem = cbiApps;}
+				if(cat == "games") {crbAdr.SelectedItem = cbiGames;}
+				if(cat == "dirs") {crbAdr.SelectedItem = cbiDirs;}
+				if(cat == "files") {crbAdr.SelectedItem = cbiFiles;}
 			}catch{}
 
 			// The Tag holds the current category key; the view handlers and the details panel read
 			// it to pick the icon, texts and the vw slot.
-			lvwBrowse.Tag = num;
+			lvwBrowse.Tag = cat;
 
 			lvwBrowse.Items.Clear();
 			lvwBrowse.Groups.Clear();
@@ -56,13 +56,13 @@ namespace Start_Shell_2011
 			
 			for(int i=0;i < dtload.Count;i++)
 			{
-				if(num == dtload.Row(i).type && dtload.Row(i).id > 0)
+				if(cat == dtload.Row(i).type && dtload.Row(i).id > 0)
 				{
 					// An entry is listed when its file exists, or when the path's second character
 					// is not ':' (so it is not treated as a local drive path and is kept without a
 					// disk check), or, for folders only, when the directory exists. Note that &&
 					// binds tighter than ||, so the middle test is its own alternative.
-					if(File.Exists(dtload.Row(i).exedir) || (dtload.Row(i).exedir.Length > 1 && dtload.Row(i).exedir[1] != ':' || (num == "dirs" && Directory.Exists(dtload.Row(i).exedir))))
+					if(File.Exists(dtload.Row(i).exedir) || (dtload.Row(i).exedir.Length > 1 && dtload.Row(i).exedir[1] != ':' || (cat == "dirs" && Directory.Exists(dtload.Row(i).exedir))))
 					{
 					 	lvi = new ListViewItem("");
 
@@ -110,10 +110,10 @@ namespace Start_Shell_2011
 
 			// vw slots 1 to 4 hold the saved view per category; slot 0 is used for any other key,
 			// such as the start view.
-			if(num == "apps") {index = 1;}
-			if(num == "games") {index = 2;}
-			if(num == "dirs") {index = 3;}
-			if(num == "files") {index = 4;}
+			if(cat == "apps") {index = 1;}
+			if(cat == "games") {index = 2;}
+			if(cat == "dirs") {index = 3;}
+			if(cat == "files") {index = 4;}
 
 			// The stored size picks the matching view handler, which also re-saves the view into
 			// the same slot. A size of 16 needs the stored view type to tell list, small icons and
@@ -350,12 +350,12 @@ namespace Start_Shell_2011
 				// The stored command line is "path|arguments", joined this way in loaddata; only
 				// the part before the first '|' is the path.
 				string curdir = cmdline.Split('|')[0];
-		        int num=0;
+		        int sep=0;
 		        // Finds the last separator so the working directory is the folder holding the
-		        // target. With no separator, num stays 0 and the working directory becomes an
+		        // target. With no separator, sep stays 0 and the working directory becomes an
 		        // empty string.
-		        for(int c=curdir.Length-1;c>=0;c--) {if(curdir[c] == '\\' || curdir[c] == '/') {num = c;break;}}
-		        curdir = curdir.Substring(0, num);
+		        for(int c=curdir.Length-1;c>=0;c--) {if(curdir[c] == '\\' || curdir[c] == '/') {sep = c;break;}}
+		        curdir = curdir.Substring(0, sep);
 				
 				Process link = new Process();
 				link.StartInfo.WorkingDirectory = curdir;
