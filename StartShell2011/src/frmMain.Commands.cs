@@ -535,7 +535,7 @@ namespace Start_Shell_2011
                 try
                 {
                     writer = new System.IO.BinaryWriter(new System.IO.FileStream("counter.dat", System.IO.FileMode.Create));
-                    writer.Write((int)0);
+                    writer.Write(0);
                 }
                 catch { }
                 finally
