@@ -359,10 +359,10 @@ namespace Start_Shell_2011
 				
 				Process link = new Process();
 				link.StartInfo.WorkingDirectory = curdir;
-				link.StartInfo.FileName = cmdline.Split('|')[0].ToString();
+				link.StartInfo.FileName = cmdline.Split('|')[0];
 				// Only the second segment is passed as arguments, so any further '|' in the
 				// arguments cuts them short.
-				if(cmdline.Split('|').Length > 1){link.StartInfo.Arguments = cmdline.Split('|')[1].ToString();}
+				if(cmdline.Split('|').Length > 1){link.StartInfo.Arguments = cmdline.Split('|')[1];}
 				link.Start();
 				
 				writelog(DateTime.Now + " run \"" + cmdline + "\"");
@@ -592,7 +592,7 @@ namespace Start_Shell_2011
 							// Column 4 holds the icon path; any failure loading it falls back to
 							// the error icon at 48 pixels.
 							using (Icon ico = IconSelect.GetIcon(lvwBrowse.Items[lvwBrowse.SelectedItems[0].Index].SubItems[4].Text,48))
-								picCurPic.Image = (Image)ico.ToBitmap();
+								picCurPic.Image = ico.ToBitmap();
 						}
 						catch
 						{
