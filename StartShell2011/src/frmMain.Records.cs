@@ -485,13 +485,13 @@ namespace Start_Shell_2011
             }
         }
         //Event queue events
-        private void EventAction(string text)
+        private void EventAction(string page)
         {
             // The buttons are enabled from the queue position before the page changes, so the ends
             // of the history disable them.
             biBack.Enabled = !queue.IsFirst;
             biForward.Enabled = !queue.IsLast;
-            switch (text)
+            switch (page)
             {
                 case "main":
                     tcMain.SelectedTab = tiMainPage;
@@ -530,11 +530,11 @@ namespace Start_Shell_2011
                 // History recording is switched off while a stored step is replayed, so moving
                 // back or forward does not add new entries to the queue.
                 this.AllowWriteHist = false;
-                string tm = queue.EventBackward();
+                string page = queue.EventBackward();
                 // If the stored entry is the page already shown, one more step is taken so the
                 // click visibly moves.
-                if (tm == (crbAdr.SelectedItem.Tag).ToString()) tm = queue.EventBackward();
-                EventAction(tm);
+                if (page == (crbAdr.SelectedItem.Tag).ToString()) page = queue.EventBackward();
+                EventAction(page);
                 this.AllowWriteHist = true;
             }
         }
@@ -544,9 +544,9 @@ namespace Start_Shell_2011
             if (!queue.IsLast)
             {
                 this.AllowWriteHist = false;
-                string tm = queue.EventForward();
-                if (tm == (crbAdr.SelectedItem.Tag).ToString()) tm = queue.EventForward();
-                EventAction(tm);
+                string page = queue.EventForward();
+                if (page == (crbAdr.SelectedItem.Tag).ToString()) page = queue.EventForward();
+                EventAction(page);
                 this.AllowWriteHist = true;
             }
         }
