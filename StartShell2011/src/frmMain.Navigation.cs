@@ -203,25 +203,25 @@ namespace Start_Shell_2011
         bool CheckUninstall(string cmdline, out string uninstdir)
         {
             string filepath = cmdline;
-            int num1 = 0;
+            int sep = 0;
             // Cuts the command line back to its folder, e.g. "C:\Games\X\x.exe" gives
-            // "C:\Games\X". With no separator, num1 stays 0 and filepath becomes empty: a
+            // "C:\Games\X". With no separator, sep stays 0 and filepath becomes empty: a
             // program with no folder has no uninstaller to find, so nothing is searched then.
             for (int p = filepath.Length - 1; p >= 0; p--)
             {
                 if (filepath[p] == '\\' || filepath[p] == '/')
                 {
-                    num1 = p;
+                    sep = p;
                     break;
                 }
             }
-            filepath = filepath.Substring(0, num1);
+            filepath = filepath.Substring(0, sep);
             string path = "HKEY_LOCAL_MACHINE";
             string uninstall = @"\Software\Microsoft\Windows\CurrentVersion\Uninstall\";
             string varpath = path + uninstall;
             string value = "";
             string cmdl = "";
-            bool f = false;
+            bool found = false;
             RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Uninstall");
             // Outside Windows (Mono) the key may not exist: then only the folder is searched.
             foreach (string s in rk == null || filepath == "" ? new string[0] : rk.GetSubKeyNames())
@@ -234,54 +234,54 @@ namespace Start_Shell_2011
                 // UninstallString contains the folder wins.
                 if (value.Contains(filepath) || cmdl.Contains(filepath))
                 {
-                    f = true;
+                    found = true;
                     break;
                 }
             }
-            if (!f && filepath != "")
+            if (!found && filepath != "")
             {
                 if (File.Exists(filepath + "\\uninst32.exe"))
                 {
-                    f = true;
+                    found = true;
                     cmdl = filepath + "\\uninst32.exe";
                 }
                 else if (File.Exists(filepath + "\\unins.exe"))
                 {
-                    f = true;
+                    found = true;
                     cmdl = filepath + "\\unins.exe";
                 }
                 else if (File.Exists(filepath + "\\uninstall.exe"))
                 {
-                    f = true;
+                    found = true;
                     cmdl = filepath + "\\uninstall.exe";
                 }
                 else if (File.Exists(filepath + "\\unins000.exe"))
                 {
-                    f = true;
+                    found = true;
                     cmdl = filepath + "\\unins000.exe";
                 }
                 else if (File.Exists(filepath + "\\uninst.exe"))
                 {
-                    f = true;
+                    found = true;
                     cmdl = filepath + "\\uninst.exe";
                 }
                 else if (File.Exists(filepath + "\\unwise.exe"))
                 {
-                    f = true;
+                    found = true;
                     cmdl = filepath + "\\unwise.exe";
                 }
                 else if (File.Exists(filepath + "\\setup.exe"))
                 {
-                    f = true;
+                    found = true;
                     cmdl = filepath + "\\setup.exe";
                 }
                 else if (File.Exists(filepath + "\\install.exe"))
                 {
-                    f = true;
+                    found = true;
                     cmdl = filepath + "\\install.exe";
                 }
             }
-            if (f)
+            if (found)
             {
                 for (int p = 0; p < cmdl.Length; p++)
                 {
@@ -299,7 +299,7 @@ namespace Start_Shell_2011
             // The key is closed on every path that gets here, after the subkeys have been read.
             if (rk != null) rk.Close();
             uninstdir = cmdl;
-            return f;
+            return found;
         }
         #endregion
 
