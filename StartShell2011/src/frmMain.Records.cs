@@ -761,9 +761,9 @@ namespace Start_Shell_2011
                 if(msg) MessageBoxExt.Show("Резервная копия создана успешно", "Резервная копия", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 writelog(System.DateTime.Now + " backup database");
             }
-            catch (Exception e1)
+            catch (Exception ex)
             {
-                MessageBoxExt.Show(e1.Message, "Ошибка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                MessageBoxExt.Show(ex.Message, "Ошибка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             finally
             {
