@@ -152,7 +152,7 @@ namespace Start_Shell_2011
                                         width = width * iml48.ImageSize.Height / height;
                                         height = iml48.ImageSize.Height;
                                     }
-                                    iml48.Images.Add(mainImg.GetThumbnailImage((int)width, (int)height, null, (IntPtr)0));
+                                    iml48.Images.Add(mainImg.GetThumbnailImage((int)width, (int)height, null, IntPtr.Zero));
                                 }
                             }
                             catch
