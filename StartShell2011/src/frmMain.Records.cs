@@ -117,8 +117,8 @@ namespace Start_Shell_2011
                     try
                     {
                         tmstr = lvwBrowse.Items[i].SubItems[3].Text;
-                        // The last character of the stored path text is '|', which line 122 trims
-                        // off. If the character four places before that '|' is a dot, the
+                        // The last character of the stored path text is '|', which the Substring calls
+                        // below leave off. If the character four places before that '|' is a dot, the
                         // extension has three letters; otherwise the four characters before the
                         // '|' are taken. For "photo.jpg|" this gives "jpg", and for "photo.jpeg|"
                         // it gives "jpeg". A string that is too short throws, and the outer catch
