@@ -45,7 +45,7 @@ namespace Start_Shell_2011
             restoredb();
         }
 
-        private bool CheckUniqueDir(string dir)
+        private bool CheckDirInDataBase(string dir)
         {
             bool found = false;
             // Reloads the catalogue and scans it linearly. The comparison is an exact,
@@ -189,7 +189,7 @@ namespace Start_Shell_2011
                                                 // reached, so the stored item gets whatever fields
                                                 // were read before it. An exedir already in the
                                                 // catalogue is not added twice.
-                                                if (!CheckUniqueDir(ir.exedir))
+                                                if (!CheckDirInDataBase(ir.exedir))
                                                 {
                                                     cnt++;
                                                     dl.AddRecord(ir);
